@@ -1,3 +1,4 @@
+using UI;
 using UnityEngine;
 using UnityEngine.UI;
 using System.Collections.Generic; // listを使用可能にする

@@ -7,6 +7,655 @@ using UnityEditor;
 #endif
 public partial class Main : MonoBehaviour {
 
+	public int Newgame;
+	public int Review_History;
+	public int GuildMoney;
+	public int ExpansionCounterLv;
+	public int ExpansionBBSLv;
+	public int ExpansionBarLv;
+	public int ExpansionBlacksmithLv;
+	public int ExpansionSteelMillLv;
+	public int ExpansionMagicalSchoolLv;
+	public int ExpansionChurchLv;
+	public int ExpansionCasinoLv;
+	public int ExpansionTrainStationLv;
+	public int ExpansionDEXLv;
+	public int ExpansionBBSMaxLv;
+	public int ExpansionBarMaxLv;
+	public int ExpansionBlacksmithMaxLv;
+	public int ExpansionSteelMillMaxLv;
+	public int ExpansionMagicalSchoolMaxLv;
+	public int ExpansionChurchMaxLv;
+	public int ExpansionCasinoMaxLv;
+	public int ExpansionTrainStationMaxLv;
+	public int ExpansionDEXMaxLv;
+	public string ExpansionCounter;
+	public string ExpansionBBS;
+	public string ExpansionBar;
+	public string ExpansionBlacksmith;
+	public string ExpansionSteelMill;
+	public string ExpansionMagicalSchool;
+	public string ExpansionChurch;
+	public string ExpansionCasino;
+	public string ExpansionTrainStation;
+	public string ExpansionDEX;
+	public int ExpansionCounter_LvUpMoney;
+	public int ExpansionBBS_LvUpMoney;
+	public int ExpansionBar_LvUpMoney;
+	public int ExpansionBlacksmith_LvUpMoney;
+	public int ExpansionSteelMill_LvUpMoney;
+	public int ExpansionMagicalSchool_LvUpMoney;
+	public int ExpansionChurch_LvUpMoney;
+	public int ExpansionCasino_LvUpMoney;
+	public int ExpansionTrainStation_LvUpMoney;
+	public int ExpansionDEX_LvUpMoney;
+	public int FlagSelectTab4Once;
+	public float Time;
+	public int Time2;
+	public int Jikoku;
+	public int Fun;
+	public int Year;
+	public int Month;
+	public string jikoku_0ume;
+	public string fun_0ume;
+	public int Time_Math;
+	public int timer_stop;
+	public int Days;
+	public int FlagSelectTab;
+	public string SelectSecretary;
+	public int SecretaryDisplay;
+	public string SecretaryWord;
+	public int Secretary_Circumstances;
+	public int CardNum0;
+	public int CardNum1;
+	public int CardNum2;
+	public string panel0_0ume;
+	public string panel1_0ume;
+	public string panel2_0ume;
+	public int columnLength;
+	public int fuki_row;
+	public int rowLength;
+	public int onceflag;
+	public int QuestStaffDisplay;
+	public int NewStaff;
+	public int Number_of_staff;
+	public string staff_001_FileName;
+	public string staff_001_Stutas;
+	public string staff_001_Name;
+	public string staff_001_Sex;
+	public string staff_001_Quest;
+	public int staff_001_ClearQuest;
+	public int staff_001_LastQuest;
+	public int staff_001_QuestJikoku;
+	public int staff_001_exp;
+	public int staff_001_Lv;
+	public int staff_001_Hp;
+	public int staff_001_Mp;
+	public int staff_001_Hp00;
+	public int staff_001_Mp00;
+	public int staff_001_Str;
+	public int staff_001_Vit;
+	public int staff_001_Dex;
+	public int staff_001_Int;
+	public int staff_001_Mnd;
+	public int staff_001_Luk;
+	public string staff_001_Job;
+	public string staff_001Magic;
+	public int staff_001MagicEffect00;
+	public int staff_001MagicEffect01;
+	public int staff_001MagicMP;
+	public int LvUp_staff_001_Hp;
+	public int LvUp_staff_001_Mp;
+	public int LvUp_staff_001_Str;
+	public int LvUp_staff_001_Vit;
+	public int LvUp_staff_001_Dex;
+	public int LvUp_staff_001_Int;
+	public int LvUp_staff_001_Mnd;
+	public int LvUp_staff_001_Luk;
+	public int LvUp_staff_001MagicEffect01;
+	public int LvUp_staff_001MagicMP;
+	public string staff_002_FileName;
+	public string staff_002_Stutas;
+	public string staff_002_Name;
+	public string staff_002_Sex;
+	public string staff_002_Quest;
+	public int staff_002_ClearQuest;
+	public int staff_002_LastQuest;
+	public int staff_002_QuestJikoku;
+	public int staff_002_exp;
+	public int staff_002_Lv;
+	public int staff_002_Hp;
+	public int staff_002_Mp;
+	public int staff_002_Hp00;
+	public int staff_002_Mp00;
+	public int staff_002_Str;
+	public int staff_002_Vit;
+	public int staff_002_Dex;
+	public int staff_002_Int;
+	public int staff_002_Mnd;
+	public int staff_002_Luk;
+	public string staff_002_Job;
+	public string staff_002Magic;
+	public int staff_002MagicEffect00;
+	public int staff_002MagicEffect01;
+	public int staff_002MagicMP;
+	public int LvUp_staff_002_Hp;
+	public int LvUp_staff_002_Mp;
+	public int LvUp_staff_002_Str;
+	public int LvUp_staff_002_Vit;
+	public int LvUp_staff_002_Dex;
+	public int LvUp_staff_002_Int;
+	public int LvUp_staff_002_Mnd;
+	public int LvUp_staff_002_Luk;
+	public int LvUp_staff_002MagicEffect01;
+	public int LvUp_staff_002MagicMP;
+	public string staff_003_FileName;
+	public string staff_003_Stutas;
+	public string staff_003_Name;
+	public string staff_003_Sex;
+	public string staff_003_Quest;
+	public int staff_003_ClearQuest;
+	public int staff_003_LastQuest;
+	public int staff_003_QuestJikoku;
+	public int staff_003_exp;
+	public int staff_003_Lv;
+	public int staff_003_Hp;
+	public int staff_003_Mp;
+	public int staff_003_Hp00;
+	public int staff_003_Mp00;
+	public int staff_003_Str;
+	public int staff_003_Vit;
+	public int staff_003_Dex;
+	public int staff_003_Int;
+	public int staff_003_Mnd;
+	public int staff_003_Luk;
+	public string staff_003_Job;
+	public string staff_003Magic;
+	public int staff_003MagicEffect00;
+	public int staff_003MagicEffect01;
+	public int staff_003MagicMP;
+	public int LvUp_staff_003_Hp;
+	public int LvUp_staff_003_Mp;
+	public int LvUp_staff_003_Str;
+	public int LvUp_staff_003_Vit;
+	public int LvUp_staff_003_Dex;
+	public int LvUp_staff_003_Int;
+	public int LvUp_staff_003_Mnd;
+	public int LvUp_staff_003_Luk;
+	public int LvUp_staff_003MagicEffect01;
+	public int LvUp_staff_003MagicMP;
+	public string staff_004_FileName;
+	public string staff_004_Stutas;
+	public string staff_004_Name;
+	public string staff_004_Sex;
+	public string staff_004_Quest;
+	public int staff_004_ClearQuest;
+	public int staff_004_LastQuest;
+	public int staff_004_QuestJikoku;
+	public int staff_004_exp;
+	public int staff_004_Lv;
+	public int staff_004_Hp;
+	public int staff_004_Mp;
+	public int staff_004_Hp00;
+	public int staff_004_Mp00;
+	public int staff_004_Str;
+	public int staff_004_Vit;
+	public int staff_004_Dex;
+	public int staff_004_Int;
+	public int staff_004_Mnd;
+	public int staff_004_Luk;
+	public string staff_004_Job;
+	public string staff_004Magic;
+	public int staff_004MagicEffect00;
+	public int staff_004MagicEffect01;
+	public int staff_004MagicMP;
+	public int LvUp_staff_004_Hp;
+	public int LvUp_staff_004_Mp;
+	public int LvUp_staff_004_Str;
+	public int LvUp_staff_004_Vit;
+	public int LvUp_staff_004_Dex;
+	public int LvUp_staff_004_Int;
+	public int LvUp_staff_004_Mnd;
+	public int LvUp_staff_004_Luk;
+	public int LvUp_staff_004MagicEffect01;
+	public int LvUp_staff_004MagicMP;
+	public string staff_005_FileName;
+	public string staff_005_Stutas;
+	public string staff_005_Name;
+	public string staff_005_Sex;
+	public string staff_005_Quest;
+	public int staff_005_ClearQuest;
+	public int staff_005_LastQuest;
+	public int staff_005_QuestJikoku;
+	public int staff_005_exp;
+	public int staff_005_Lv;
+	public int staff_005_Hp;
+	public int staff_005_Mp;
+	public int staff_005_Hp00;
+	public int staff_005_Mp00;
+	public int staff_005_Str;
+	public int staff_005_Vit;
+	public int staff_005_Dex;
+	public int staff_005_Int;
+	public int staff_005_Mnd;
+	public int staff_005_Luk;
+	public string staff_005_Job;
+	public string staff_005Magic;
+	public int staff_005MagicEffect00;
+	public int staff_005MagicEffect01;
+	public int staff_005MagicMP;
+	public int LvUp_staff_005_Hp;
+	public int LvUp_staff_005_Mp;
+	public int LvUp_staff_005_Str;
+	public int LvUp_staff_005_Vit;
+	public int LvUp_staff_005_Dex;
+	public int LvUp_staff_005_Int;
+	public int LvUp_staff_005_Mnd;
+	public int LvUp_staff_005_Luk;
+	public int LvUp_staff_005MagicEffect01;
+	public int LvUp_staff_005MagicMP;
+	public string panel0_name;
+	public string panel1_name;
+	public string panel2_name;
+	public string panel0_txt;
+	public string Panel_staff_000_Name;
+	public string Panel_staff_000_Sex;
+	public int Panel_staff_000_Lv;
+	public int Panel_staff_000_Hp;
+	public int Panel_staff_000_Mp;
+	public int Panel_staff_000_Str;
+	public int Panel_staff_000_Vit;
+	public int Panel_staff_000_Dex;
+	public int Panel_staff_000_Int;
+	public int Panel_staff_000_Mnd;
+	public int Panel_staff_000_Luk;
+	public string Panel_staff_000_Job;
+	public string Panel_staff_000Magic;
+	public int Panel_staff_000MagicEffect00;
+	public int Panel_staff_000MagicEffect01;
+	public int Panel_staff_000MagicMP;
+	public string panel1_txt;
+	public string Panel_staff_001_Name;
+	public string Panel_staff_001_Sex;
+	public int Panel_staff_001_Lv;
+	public int Panel_staff_001_Hp;
+	public int Panel_staff_001_Mp;
+	public int Panel_staff_001_Str;
+	public int Panel_staff_001_Vit;
+	public int Panel_staff_001_Dex;
+	public int Panel_staff_001_Int;
+	public int Panel_staff_001_Mnd;
+	public int Panel_staff_001_Luk;
+	public string Panel_staff_001_Job;
+	public string Panel_staff_001Magic;
+	public int Panel_staff_001MagicEffect00;
+	public int Panel_staff_001MagicEffect01;
+	public int Panel_staff_001MagicMP;
+	public string panel2_txt;
+	public string Panel_staff_002_Name;
+	public string Panel_staff_002_Sex;
+	public int Panel_staff_002_Lv;
+	public int Panel_staff_002_Hp;
+	public int Panel_staff_002_Mp;
+	public int Panel_staff_002_Str;
+	public int Panel_staff_002_Vit;
+	public int Panel_staff_002_Dex;
+	public int Panel_staff_002_Int;
+	public int Panel_staff_002_Mnd;
+	public int Panel_staff_002_Luk;
+	public string Panel_staff_002_Job;
+	public string Panel_staff_002Magic;
+	public int Panel_staff_002MagicEffect00;
+	public int Panel_staff_002MagicEffect01;
+	public int Panel_staff_002MagicMP;
+	public int Once_F;
+	public int Not_created_quest;
+	public int QuestcolumnLength;
+	public int QuestrowLength;
+	public string list_sumi;
+	public string quest_name_staff;
+	public int clear_quest;
+	public int LastQuest;
+	public string quest_No_staff;
+	public int ReShuffle;
+	public int BattleTime;
+	public int BattleTime001;
+	public int BattleTime002;
+	public int BattleTime003;
+	public int BattleTime004;
+	public int BattleTime005;
+	public int BattleEnemySearch001;
+	public int BattleEnemySearch002;
+	public int BattleEnemySearch003;
+	public int BattleEnemySearch004;
+	public int BattleEnemySearch005;
+	public int columnLengthEnemy;
+	public int fuki_rowEnemy;
+	public int rowLengthEnemy;
+	public string Enemy001_txt;
+	public string Enemy001;
+	public string Enemy002;
+	public string Enemy003;
+	public string Enemy004;
+	public string Enemy005;
+	public int EnemyBattleTimes001;
+	public int EnemyBattleTimes002;
+	public int EnemyBattleTimes003;
+	public int EnemyBattleTimes004;
+	public int EnemyBattleTimes005;
+	public int EnemyFluctuation001;
+	public int EnemyFluctuation002;
+	public int EnemyFluctuation003;
+	public int EnemyFluctuation004;
+	public int EnemyFluctuation005;
+	public int EnemyBaseLevel001;
+	public int EnemyBaseLevel002;
+	public int EnemyBaseLevel003;
+	public int EnemyBaseLevel004;
+	public int EnemyBaseLevel005;
+	public int EnemyLowestLevel001;
+	public int EnemyLowestLevel002;
+	public int EnemyLowestLevel003;
+	public int EnemyLowestLevel004;
+	public int EnemyLowestLevel005;
+	public int EnemyHP001;
+	public int EnemyHP002;
+	public int EnemyHP003;
+	public int EnemyHP004;
+	public int EnemyHP005;
+	public int EnemyMP001;
+	public int EnemyMP002;
+	public int EnemyMP003;
+	public int EnemyMP004;
+	public int EnemyMP005;
+	public int EnemySTR001;
+	public int EnemySTR002;
+	public int EnemySTR003;
+	public int EnemySTR004;
+	public int EnemySTR005;
+	public int EnemyVIT001;
+	public int EnemyVIT002;
+	public int EnemyVIT003;
+	public int EnemyVIT004;
+	public int EnemyVIT005;
+	public int EnemyDEX001;
+	public int EnemyDEX002;
+	public int EnemyDEX003;
+	public int EnemyDEX004;
+	public int EnemyDEX005;
+	public int EnemyINT001;
+	public int EnemyINT002;
+	public int EnemyINT003;
+	public int EnemyINT004;
+	public int EnemyINT005;
+	public int EnemyMND001;
+	public int EnemyMND002;
+	public int EnemyMND003;
+	public int EnemyMND004;
+	public int EnemyMND005;
+	public int EnemyLUK001;
+	public int EnemyLUK002;
+	public int EnemyLUK003;
+	public int EnemyLUK004;
+	public int EnemyLUK005;
+	public string EnemyMagic001;
+	public string EnemyMagic002;
+	public string EnemyMagic003;
+	public string EnemyMagic004;
+	public string EnemyMagic005;
+	public int EnemyMagic001Effect00;
+	public int EnemyMagic002Effect00;
+	public int EnemyMagic003Effect00;
+	public int EnemyMagic004Effect00;
+	public int EnemyMagic005Effect00;
+	public int EnemyMagic001Effect01;
+	public int EnemyMagic002Effect01;
+	public int EnemyMagic003Effect01;
+	public int EnemyMagic004Effect01;
+	public int EnemyMagic005Effect01;
+	public int EnemyMagic001MP;
+	public int EnemyMagic002MP;
+	public int EnemyMagic003MP;
+	public int EnemyMagic004MP;
+	public int EnemyMagic005MP;
+	public string BattleText001_01;
+	public string BattleText002_01;
+	public string BattleText003_01;
+	public string BattleText004_01;
+	public string BattleText005_01;
+	public int BattleOnce001;
+	public int BattleOnce002;
+	public int BattleOnce003;
+	public int BattleOnce004;
+	public int BattleOnce005;
+	public int BattleEnemyOnce001;
+	public int BattleEnemyOnce002;
+	public int BattleEnemyOnce003;
+	public int BattleEnemyOnce004;
+	public int BattleEnemyOnce005;
+	public int EnemyLevel001;
+	public int EnemyLevel002;
+	public int EnemyLevel003;
+	public int EnemyLevel004;
+	public int EnemyLevel005;
+	public int CounterOnce;
+	public string BattleDetailsViewText0;
+	public int GuildMagicStone;
+	public int StoneOK;
+	public int bai5Stone;
+	public int bai5Time;
+	public float bai5Timef;
+	public int EnemyBattleTimes00_001;
+	public int EnemyBattleTimes00_002;
+	public int EnemyBattleTimes00_003;
+	public int EnemyBattleTimes00_004;
+	public int EnemyBattleTimes00_005;
+	public int BattleText001Random;
+	public int BattleText002Random;
+	public int BattleText003Random;
+	public int BattleText004Random;
+	public int BattleText005Random;
+	public int IzumiHeal001;
+	public int IzumiHeal002;
+	public int IzumiHeal003;
+	public int IzumiHeal004;
+	public int IzumiHeal005;
+	public int IzumiHealPoint001;
+	public int IzumiHealPoint002;
+	public int IzumiHealPoint003;
+	public int IzumiHealPoint004;
+	public int IzumiHealPoint005;
+	public int Izumipoison001;
+	public int Izumipoison002;
+	public int Izumipoison003;
+	public int Izumipoison004;
+	public int Izumipoison005;
+	public int BattleStaff001Dex00;
+	public int BattleStaff002Dex00;
+	public int BattleStaff003Dex00;
+	public int BattleStaff004Dex00;
+	public int BattleStaff005Dex00;
+	public int Enemy001DEX00;
+	public int Enemy002DEX00;
+	public int Enemy003DEX00;
+	public int Enemy004DEX00;
+	public int BattleStaffBonus001;
+	public int BattleStaffBonus002;
+	public int BattleStaffBonus003;
+	public int BattleStaffBonus004;
+	public int BattleStaffBonus005;
+	public int MagicRandom001;
+	public int MagicRandom002;
+	public int MagicRandom003;
+	public int MagicRandom004;
+	public int MagicRandom005;
+	public int BattleHeal001;
+	public int BattleHeal002;
+	public int BattleHeal003;
+	public int BattleHeal004;
+	public int BattleHeal005;
+	public int EnemyDamage001;
+	public int EnemyDamage002;
+	public int EnemyDamage003;
+	public int EnemyDamage004;
+	public int EnemyDamage005;
+	public int StaffHitRate001;
+	public int StaffHitRate002;
+	public int StaffHitRate003;
+	public int StaffHitRate004;
+	public int StaffHitRate005;
+	public int EnemyDamageS001;
+	public int EnemyDamageS002;
+	public int EnemyDamageS003;
+	public int EnemyDamageS004;
+	public int EnemyDamageS005;
+	public int BattleEnemyBonus001;
+	public int BattleEnemyBonus002;
+	public int BattleEnemyBonus003;
+	public int BattleEnemyBonus004;
+	public int BattleEnemyBonus005;
+	public int BattleEnemyHeal001;
+	public int BattleEnemyHeal002;
+	public int BattleEnemyHeal003;
+	public int BattleEnemyHeal004;
+	public int BattleEnemyHeal005;
+	public int BattleStaffDamage001;
+	public int BattleStaffDamage002;
+	public int BattleStaffDamage003;
+	public int BattleStaffDamage004;
+	public int BattleStaffDamage005;
+	public int EnemyHitRate001;
+	public int EnemyHitRate002;
+	public int EnemyHitRate003;
+	public int EnemyHitRate004;
+	public int EnemyHitRate005;
+	public int BattleStaffDamageS001;
+	public int BattleStaffDamageS002;
+	public int BattleStaffDamageS003;
+	public int BattleStaffDamageS004;
+	public int BattleStaffDamageS005;
+	public int Exp001;
+	public int Exp002;
+	public int Exp003;
+	public int Exp004;
+	public int Exp005;
+	public string quest_name_staff001;
+	public string quest_name_staff002;
+	public string quest_name_staff003;
+	public string quest_name_staff004;
+	public string quest_name_staff005;
+	public string BattleText001_02;
+	public string BattleText001_03;
+	public string BattleText001_04;
+	public string BattleText001_05;
+	public string BattleText001_06;
+	public string BattleText001_07;
+	public string BattleText001_08;
+	public string BattleText001_09;
+	public string BattleText001_10;
+	public string BattleText002_02;
+	public string BattleText002_03;
+	public string BattleText002_04;
+	public string BattleText002_05;
+	public string BattleText002_06;
+	public string BattleText002_07;
+	public string BattleText002_08;
+	public string BattleText002_09;
+	public string BattleText002_10;
+	public string BattleText003_02;
+	public string BattleText003_03;
+	public string BattleText003_04;
+	public string BattleText003_05;
+	public string BattleText003_06;
+	public string BattleText003_07;
+	public string BattleText003_08;
+	public string BattleText003_09;
+	public string BattleText003_10;
+	public string BattleText004_02;
+	public string BattleText004_03;
+	public string BattleText004_04;
+	public string BattleText004_05;
+	public string BattleText004_06;
+	public string BattleText004_07;
+	public string BattleText004_08;
+	public string BattleText004_09;
+	public string BattleText004_10;
+	public string BattleText005_02;
+	public string BattleText005_03;
+	public string BattleText005_04;
+	public string BattleText005_05;
+	public string BattleText005_06;
+	public string BattleText005_07;
+	public string BattleText005_08;
+	public string BattleText005_09;
+	public string BattleText005_10;
+	public int MAXCreated_quest;
+	public int Staff_SubMenuNo;
+	public int Quest_to_StaffNo;
+	public int Created_quest;
+	public int Enemy005DEX00;
+	public int junban001;
+	public int junban002;
+	public int junban003;
+	public int junban004;
+	public int junban005;
+	public Text Battle_Text001_01;
+	public Text Battle_Text001_02;
+	public Text Battle_Text001_03;
+	public Text Battle_Text001_04;
+	public Text Battle_Text001_05;
+	public Text Battle_Text001_06;
+	public Text Battle_Text001_07;
+	public Text Battle_Text001_08;
+	public Text Battle_Text001_09;
+	public Text Battle_Text001_10;
+	public Text Battle_Text002_01;
+	public Text Battle_Text002_02;
+	public Text Battle_Text002_03;
+	public Text Battle_Text002_04;
+	public Text Battle_Text002_05;
+	public Text Battle_Text002_06;
+	public Text Battle_Text002_07;
+	public Text Battle_Text002_08;
+	public Text Battle_Text002_09;
+	public Text Battle_Text002_10;
+	public Text Battle_Text003_01;
+	public Text Battle_Text003_02;
+	public Text Battle_Text003_03;
+	public Text Battle_Text003_04;
+	public Text Battle_Text003_05;
+	public Text Battle_Text003_06;
+	public Text Battle_Text003_07;
+	public Text Battle_Text003_08;
+	public Text Battle_Text003_09;
+	public Text Battle_Text003_10;
+	public Text Battle_Text004_01;
+	public Text Battle_Text004_02;
+	public Text Battle_Text004_03;
+	public Text Battle_Text004_04;
+	public Text Battle_Text004_05;
+	public Text Battle_Text004_06;
+	public Text Battle_Text004_07;
+	public Text Battle_Text004_08;
+	public Text Battle_Text004_09;
+	public Text Battle_Text004_10;
+	public Text Battle_Text005_01;
+	public Text Battle_Text005_02;
+	public Text Battle_Text005_03;
+	public Text Battle_Text005_04;
+	public Text Battle_Text005_05;
+	public Text Battle_Text005_06;
+	public Text Battle_Text005_07;
+	public Text Battle_Text005_08;
+	public Text Battle_Text005_09;
+	public Text Battle_Text005_10;
+	public Text Battle_QText001;
+	public Text Battle_QText002;
+	public Text Battle_QText003;
+	public Text Battle_QText004;
+	public Text Battle_QText005;
+	public string[,] textWords_Quest_list;
+	public string[,] textWordsEnemy;
 
 
 	private void GameStart() {
@@ -678,5 +1327,289 @@ public partial class Main : MonoBehaviour {
 	//-----------------------------
 		if(BattleText001_02 != null){}else{BT_Initialize001();BT_Initialize002();BT_Initialize003();BT_Initialize004();BT_Initialize005();}
 		BtLog001();BtLog002();BtLog003();BtLog004();BtLog005();
+	}
+
+	//-----------------------------
+	//起動（Unityが呼ぶ）
+	//-----------------------------
+	/// <summary>
+	/// Reads the quest and enemy tables from Resources, then starts a new game or continues the saved one.
+	/// </summary>
+	public void Start() {
+		textWords_Quest_list = LoadTable("Quest_list", out QuestrowLength, out QuestcolumnLength);
+		textWordsEnemy = LoadTable("Enemy", out rowLengthEnemy, out columnLengthEnemy);
+		GameStart();
+	}
+
+	// A comma-separated table: one row a line, row 0 the header.
+	private string[,] LoadTable(string file, out int rows, out int columns) {
+		string[] lines = Resources.Load<TextAsset>(file).text.Replace("\r", "").Split(new char[] {'\n'}, System.StringSplitOptions.RemoveEmptyEntries);
+		rows = lines.Length;
+		columns = lines[0].Split(',').Length;
+		string[,] words = new string[rows, columns];
+		for (int i = 0; i < rows; i++) {
+			string[] cells = lines[i].Split(',');
+			for (int n = 0; n < columns && n < cells.Length; n++) {
+				words[i, n] = cells[n];
+			}
+		}
+		return words;
+	}
+
+	/// <summary>
+	/// One frame. Time counts the minutes of the day and moves Time_Math game minutes per real second.
+	/// BattleTime rises once each game hour and is never reset, so the slots' step gates always open.
+	/// At 24:00 the day turns, and the game is saved once the frame's battles have run.
+	/// </summary>
+	public void Update() {
+		Time = Time + UnityEngine.Time.deltaTime * Time_Math;
+		bool nextDay = false;
+		if (Time >= 1440) {
+			Time = Time - 1440;
+			Days++;
+			if (Days > System.DateTime.DaysInMonth(Year, Month)) {Days = 1;Month++;}
+			if (Month > 12) {Month = 1;Year++;}
+			nextDay = true;
+		}
+		if ((int)Time / 60 != Jikoku) {BattleTime++;}
+		Jikoku = (int)Time / 60;
+		Fun = (int)Time % 60;
+		jikoku_0ume = Jikoku.ToString("D2");
+		fun_0ume = Fun.ToString("D2");
+		MainBattle();
+		if (nextDay) {Save();}
+	}
+
+	//-----------------------------
+	//最初の冒険者
+	//-----------------------------
+	private void NewGame() {
+		staff_001_FileName = "staff_001";
+		staff_001_Name = "アレン";
+		staff_001_Lv = 1;
+		staff_001_Hp = 60;staff_001_Hp00 = 60;
+		staff_001_Mp = 20;staff_001_Mp00 = 20;
+		staff_001_Str = 14;staff_001_Vit = 10;staff_001_Dex = 10;staff_001_Int = 8;staff_001_Mnd = 8;staff_001_Luk = 10;
+		staff_001Magic = "ファイア";
+		staff_001MagicEffect00 = 1;
+		staff_001MagicEffect01 = 10;
+		staff_001MagicMP = 4;
+		LvUp_staff_001_Hp = 8;LvUp_staff_001_Mp = 3;
+		LvUp_staff_001_Str = 2;LvUp_staff_001_Vit = 2;LvUp_staff_001_Dex = 1;LvUp_staff_001_Int = 1;LvUp_staff_001_Mnd = 1;LvUp_staff_001_Luk = 1;
+		LvUp_staff_001MagicEffect01 = 2;LvUp_staff_001MagicMP = 1;
+	}
+
+	private void FlagSelectTab3() {
+		FlagSelectTab = 3;
+	}
+
+	//-----------------------------
+	//バトルログ
+	//-----------------------------
+	private void BT_Initialize001() {
+		BattleText001_01 = string.Empty;
+		BattleText001_02 = string.Empty;
+		BattleText001_03 = string.Empty;
+		BattleText001_04 = string.Empty;
+		BattleText001_05 = string.Empty;
+		BattleText001_06 = string.Empty;
+		BattleText001_07 = string.Empty;
+		BattleText001_08 = string.Empty;
+		BattleText001_09 = string.Empty;
+		BattleText001_10 = string.Empty;
+	}
+	private void BT_Initialize002() {
+		BattleText002_01 = string.Empty;
+		BattleText002_02 = string.Empty;
+		BattleText002_03 = string.Empty;
+		BattleText002_04 = string.Empty;
+		BattleText002_05 = string.Empty;
+		BattleText002_06 = string.Empty;
+		BattleText002_07 = string.Empty;
+		BattleText002_08 = string.Empty;
+		BattleText002_09 = string.Empty;
+		BattleText002_10 = string.Empty;
+	}
+	private void BT_Initialize003() {
+		BattleText003_01 = string.Empty;
+		BattleText003_02 = string.Empty;
+		BattleText003_03 = string.Empty;
+		BattleText003_04 = string.Empty;
+		BattleText003_05 = string.Empty;
+		BattleText003_06 = string.Empty;
+		BattleText003_07 = string.Empty;
+		BattleText003_08 = string.Empty;
+		BattleText003_09 = string.Empty;
+		BattleText003_10 = string.Empty;
+	}
+	private void BT_Initialize004() {
+		BattleText004_01 = string.Empty;
+		BattleText004_02 = string.Empty;
+		BattleText004_03 = string.Empty;
+		BattleText004_04 = string.Empty;
+		BattleText004_05 = string.Empty;
+		BattleText004_06 = string.Empty;
+		BattleText004_07 = string.Empty;
+		BattleText004_08 = string.Empty;
+		BattleText004_09 = string.Empty;
+		BattleText004_10 = string.Empty;
+	}
+	private void BT_Initialize005() {
+		BattleText005_01 = string.Empty;
+		BattleText005_02 = string.Empty;
+		BattleText005_03 = string.Empty;
+		BattleText005_04 = string.Empty;
+		BattleText005_05 = string.Empty;
+		BattleText005_06 = string.Empty;
+		BattleText005_07 = string.Empty;
+		BattleText005_08 = string.Empty;
+		BattleText005_09 = string.Empty;
+		BattleText005_10 = string.Empty;
+	}
+
+	// A Text holds one part of a log. When BattleText00N_01 passes 5000 characters, the parts move down
+	// one (_09 to _10, ... _01 to _02), the oldest part drops off and _01 starts empty.
+	private void BtLog001() {
+		if (BattleText001_01.Length > 5000) {
+		BattleText001_10 = BattleText001_09;
+		BattleText001_09 = BattleText001_08;
+		BattleText001_08 = BattleText001_07;
+		BattleText001_07 = BattleText001_06;
+		BattleText001_06 = BattleText001_05;
+		BattleText001_05 = BattleText001_04;
+		BattleText001_04 = BattleText001_03;
+		BattleText001_03 = BattleText001_02;
+		BattleText001_02 = BattleText001_01;
+		BattleText001_01 = string.Empty;
+		}
+	}
+	private void BtLog002() {
+		if (BattleText002_01.Length > 5000) {
+		BattleText002_10 = BattleText002_09;
+		BattleText002_09 = BattleText002_08;
+		BattleText002_08 = BattleText002_07;
+		BattleText002_07 = BattleText002_06;
+		BattleText002_06 = BattleText002_05;
+		BattleText002_05 = BattleText002_04;
+		BattleText002_04 = BattleText002_03;
+		BattleText002_03 = BattleText002_02;
+		BattleText002_02 = BattleText002_01;
+		BattleText002_01 = string.Empty;
+		}
+	}
+	private void BtLog003() {
+		if (BattleText003_01.Length > 5000) {
+		BattleText003_10 = BattleText003_09;
+		BattleText003_09 = BattleText003_08;
+		BattleText003_08 = BattleText003_07;
+		BattleText003_07 = BattleText003_06;
+		BattleText003_06 = BattleText003_05;
+		BattleText003_05 = BattleText003_04;
+		BattleText003_04 = BattleText003_03;
+		BattleText003_03 = BattleText003_02;
+		BattleText003_02 = BattleText003_01;
+		BattleText003_01 = string.Empty;
+		}
+	}
+	private void BtLog004() {
+		if (BattleText004_01.Length > 5000) {
+		BattleText004_10 = BattleText004_09;
+		BattleText004_09 = BattleText004_08;
+		BattleText004_08 = BattleText004_07;
+		BattleText004_07 = BattleText004_06;
+		BattleText004_06 = BattleText004_05;
+		BattleText004_05 = BattleText004_04;
+		BattleText004_04 = BattleText004_03;
+		BattleText004_03 = BattleText004_02;
+		BattleText004_02 = BattleText004_01;
+		BattleText004_01 = string.Empty;
+		}
+	}
+	private void BtLog005() {
+		if (BattleText005_01.Length > 5000) {
+		BattleText005_10 = BattleText005_09;
+		BattleText005_09 = BattleText005_08;
+		BattleText005_08 = BattleText005_07;
+		BattleText005_07 = BattleText005_06;
+		BattleText005_06 = BattleText005_05;
+		BattleText005_05 = BattleText005_04;
+		BattleText005_04 = BattleText005_03;
+		BattleText005_03 = BattleText005_02;
+		BattleText005_02 = BattleText005_01;
+		BattleText005_01 = string.Empty;
+		}
+	}
+
+	//-----------------------------
+	//レベルアップ
+	//-----------------------------
+	// The next level needs Lv × Lv × 10 exp in total. Each stat grows by its LvUp_ value plus its
+	// facility's level. An empty slot has no name and never levels.
+	private void LvUpCheck() {
+		while (!string.IsNullOrEmpty(staff_001_Name) && staff_001_exp >= staff_001_Lv * staff_001_Lv * 10) {
+		staff_001_Lv = staff_001_Lv + 1;
+		staff_001_Hp00 = staff_001_Hp00 + LvUp_staff_001_Hp;
+		staff_001_Mp00 = staff_001_Mp00 + LvUp_staff_001_Mp;
+		staff_001_Str = staff_001_Str + LvUp_staff_001_Str + ExpansionBlacksmithLv;
+		staff_001_Vit = staff_001_Vit + LvUp_staff_001_Vit + ExpansionSteelMillLv;
+		staff_001_Dex = staff_001_Dex + LvUp_staff_001_Dex + ExpansionDEXLv;
+		staff_001_Int = staff_001_Int + LvUp_staff_001_Int + ExpansionMagicalSchoolLv;
+		staff_001_Mnd = staff_001_Mnd + LvUp_staff_001_Mnd + ExpansionChurchLv;
+		staff_001_Luk = staff_001_Luk + LvUp_staff_001_Luk + ExpansionCasinoLv;
+		staff_001MagicEffect01 = staff_001MagicEffect01 + LvUp_staff_001MagicEffect01;
+		staff_001MagicMP = staff_001MagicMP + LvUp_staff_001MagicMP;
+		}
+		while (!string.IsNullOrEmpty(staff_002_Name) && staff_002_exp >= staff_002_Lv * staff_002_Lv * 10) {
+		staff_002_Lv = staff_002_Lv + 1;
+		staff_002_Hp00 = staff_002_Hp00 + LvUp_staff_002_Hp;
+		staff_002_Mp00 = staff_002_Mp00 + LvUp_staff_002_Mp;
+		staff_002_Str = staff_002_Str + LvUp_staff_002_Str + ExpansionBlacksmithLv;
+		staff_002_Vit = staff_002_Vit + LvUp_staff_002_Vit + ExpansionSteelMillLv;
+		staff_002_Dex = staff_002_Dex + LvUp_staff_002_Dex + ExpansionDEXLv;
+		staff_002_Int = staff_002_Int + LvUp_staff_002_Int + ExpansionMagicalSchoolLv;
+		staff_002_Mnd = staff_002_Mnd + LvUp_staff_002_Mnd + ExpansionChurchLv;
+		staff_002_Luk = staff_002_Luk + LvUp_staff_002_Luk + ExpansionCasinoLv;
+		staff_002MagicEffect01 = staff_002MagicEffect01 + LvUp_staff_002MagicEffect01;
+		staff_002MagicMP = staff_002MagicMP + LvUp_staff_002MagicMP;
+		}
+		while (!string.IsNullOrEmpty(staff_003_Name) && staff_003_exp >= staff_003_Lv * staff_003_Lv * 10) {
+		staff_003_Lv = staff_003_Lv + 1;
+		staff_003_Hp00 = staff_003_Hp00 + LvUp_staff_003_Hp;
+		staff_003_Mp00 = staff_003_Mp00 + LvUp_staff_003_Mp;
+		staff_003_Str = staff_003_Str + LvUp_staff_003_Str + ExpansionBlacksmithLv;
+		staff_003_Vit = staff_003_Vit + LvUp_staff_003_Vit + ExpansionSteelMillLv;
+		staff_003_Dex = staff_003_Dex + LvUp_staff_003_Dex + ExpansionDEXLv;
+		staff_003_Int = staff_003_Int + LvUp_staff_003_Int + ExpansionMagicalSchoolLv;
+		staff_003_Mnd = staff_003_Mnd + LvUp_staff_003_Mnd + ExpansionChurchLv;
+		staff_003_Luk = staff_003_Luk + LvUp_staff_003_Luk + ExpansionCasinoLv;
+		staff_003MagicEffect01 = staff_003MagicEffect01 + LvUp_staff_003MagicEffect01;
+		staff_003MagicMP = staff_003MagicMP + LvUp_staff_003MagicMP;
+		}
+		while (!string.IsNullOrEmpty(staff_004_Name) && staff_004_exp >= staff_004_Lv * staff_004_Lv * 10) {
+		staff_004_Lv = staff_004_Lv + 1;
+		staff_004_Hp00 = staff_004_Hp00 + LvUp_staff_004_Hp;
+		staff_004_Mp00 = staff_004_Mp00 + LvUp_staff_004_Mp;
+		staff_004_Str = staff_004_Str + LvUp_staff_004_Str + ExpansionBlacksmithLv;
+		staff_004_Vit = staff_004_Vit + LvUp_staff_004_Vit + ExpansionSteelMillLv;
+		staff_004_Dex = staff_004_Dex + LvUp_staff_004_Dex + ExpansionDEXLv;
+		staff_004_Int = staff_004_Int + LvUp_staff_004_Int + ExpansionMagicalSchoolLv;
+		staff_004_Mnd = staff_004_Mnd + LvUp_staff_004_Mnd + ExpansionChurchLv;
+		staff_004_Luk = staff_004_Luk + LvUp_staff_004_Luk + ExpansionCasinoLv;
+		staff_004MagicEffect01 = staff_004MagicEffect01 + LvUp_staff_004MagicEffect01;
+		staff_004MagicMP = staff_004MagicMP + LvUp_staff_004MagicMP;
+		}
+		while (!string.IsNullOrEmpty(staff_005_Name) && staff_005_exp >= staff_005_Lv * staff_005_Lv * 10) {
+		staff_005_Lv = staff_005_Lv + 1;
+		staff_005_Hp00 = staff_005_Hp00 + LvUp_staff_005_Hp;
+		staff_005_Mp00 = staff_005_Mp00 + LvUp_staff_005_Mp;
+		staff_005_Str = staff_005_Str + LvUp_staff_005_Str + ExpansionBlacksmithLv;
+		staff_005_Vit = staff_005_Vit + LvUp_staff_005_Vit + ExpansionSteelMillLv;
+		staff_005_Dex = staff_005_Dex + LvUp_staff_005_Dex + ExpansionDEXLv;
+		staff_005_Int = staff_005_Int + LvUp_staff_005_Int + ExpansionMagicalSchoolLv;
+		staff_005_Mnd = staff_005_Mnd + LvUp_staff_005_Mnd + ExpansionChurchLv;
+		staff_005_Luk = staff_005_Luk + LvUp_staff_005_Luk + ExpansionCasinoLv;
+		staff_005MagicEffect01 = staff_005MagicEffect01 + LvUp_staff_005MagicEffect01;
+		staff_005MagicMP = staff_005MagicMP + LvUp_staff_005MagicMP;
+		}
 	}
 }

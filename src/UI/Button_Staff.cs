@@ -1,0 +1,7 @@
+using UnityEngine;
+
+namespace UI {
+	public class Button_Staff : MonoBehaviour {
+		public static int ReleaseStaffNo;
+	}
+}
