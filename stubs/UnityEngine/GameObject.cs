@@ -18,13 +18,9 @@ namespace UnityEngine
 	public class Component : Object
 	{
 		public GameObject gameObject { get; internal set; }
-		public Transform transform => gameObject.transform;
-		public T GetComponent<T>() where T : Component => gameObject.GetComponent<T>();
 	}
 
-	public class Behaviour : Component { }
-
-	public class MonoBehaviour : Behaviour { }
+	public class MonoBehaviour : Component { }
 
 	public struct Vector3
 	{
