@@ -37,7 +37,6 @@ namespace UnityEngine
 			string file = Directory.GetFiles(dir).FirstOrDefault(f => Path.GetFileNameWithoutExtension(f) == Path.GetFileName(full));
 			if (file == null) return null;
 			Object asset = typeof(T) == typeof(TextAsset) ? new TextAsset { text = File.ReadAllText(file) } : new Sprite();
-			asset.name = Path.GetFileNameWithoutExtension(file);
 			return asset as T;
 		}
 	}
