@@ -668,7 +668,7 @@ public partial class Main : MonoBehaviour {
 		PlayerPrefs.SetInt("Enemy001DEX00", Enemy001DEX00);  // 敵：速さの比較用
 		PlayerPrefs.SetInt("Enemy002DEX00", Enemy002DEX00);  // 敵：速さの比較用
 		PlayerPrefs.SetInt("Enemy003DEX00", Enemy003DEX00);  // 敵：速さの比較用
-		PlayerPrefs.SetInt("Enemy003DEX00", Enemy003DEX00);  // 敵：速さの比較用
+		PlayerPrefs.SetInt("Enemy005DEX00", Enemy005DEX00);  // 敵：速さの比較用
 		PlayerPrefs.SetInt("Enemy004DEX00", Enemy004DEX00);  // 敵：速さの比較用
 
 		PlayerPrefs.SetInt("BattleStaffBonus001", BattleStaffBonus001);  // 魔道：攻撃と命中ボーナス

@@ -435,7 +435,7 @@ public partial class Main : MonoBehaviour {
 		// Only a roll of 3 or 4 casts, which is 2 in 6, against 4 in 6 for the staff.
 		MagicRandom001 = UnityEngine.Random.Range (0, 6);
 		}
-		if (EnemyMagic001Effect00 == 0 && EnemyHP001 < EnemyHP001/4 && EnemyMP001 > EnemyMagic001MP){
+		if (EnemyMagic001Effect00 == 0 && EnemyHP001 < Convert.ToInt32(textWordsEnemy[EnemyLevel001,1])/4 && EnemyMP001 > EnemyMagic001MP){
 		BattleEnemyHeal001 = EnemyMagic001Effect01 + BattleEnemyBonus001;
 		BattleText001_01 = "" + BattleText001_01 + "\n<color=#ff4444>" + Enemy001 + "</color>は" + EnemyMagic001 + "を唱えた！\n　　⇒ <color=#ff4444>" + Enemy001 + "</color>の体力が" + BattleEnemyHeal001 + "回復\n";
 		EnemyHP001 = EnemyHP001 + BattleEnemyHeal001;
@@ -771,7 +771,7 @@ public partial class Main : MonoBehaviour {
 		if (EnemyMagic002Effect00 == 1 && EnemyMP002 > EnemyMagic002MP){
 		MagicRandom002 = UnityEngine.Random.Range (0, 6);
 		}
-		if (EnemyMagic002Effect00 == 0 && EnemyHP002 < EnemyHP002/4 && EnemyMP002 > EnemyMagic002MP){
+		if (EnemyMagic002Effect00 == 0 && EnemyHP002 < Convert.ToInt32(textWordsEnemy[EnemyLevel002,1])/4 && EnemyMP002 > EnemyMagic002MP){
 		BattleEnemyHeal002 = EnemyMagic002Effect01 + BattleEnemyBonus002;
 		BattleText002_01 = "" + BattleText002_01 + "\n<color=#ff4444>" + Enemy002 + "</color>は" + EnemyMagic002 + "を唱えた！\n　　⇒ <color=#ff4444>" + Enemy002 + "</color>の体力が" + BattleEnemyHeal002 + "回復\n";
 		EnemyHP002 = EnemyHP002 + BattleEnemyHeal002;
@@ -1076,7 +1076,7 @@ public partial class Main : MonoBehaviour {
 		if (EnemyMagic003Effect00 == 1 && EnemyMP003 > EnemyMagic003MP){
 		MagicRandom003 = UnityEngine.Random.Range (0, 6);
 		}
-		if (EnemyMagic003Effect00 == 0 && EnemyHP003 < EnemyHP003/4 && EnemyMP003 > EnemyMagic003MP){
+		if (EnemyMagic003Effect00 == 0 && EnemyHP003 < Convert.ToInt32(textWordsEnemy[EnemyLevel003,1])/4 && EnemyMP003 > EnemyMagic003MP){
 		BattleEnemyHeal003 = EnemyMagic003Effect01 + BattleEnemyBonus003;
 		BattleText003_01 = "" + BattleText003_01 + "\n<color=#ff4444>" + Enemy003 + "</color>は" + EnemyMagic003 + "を唱えた！\n　　⇒ <color=#ff4444>" + Enemy003 + "</color>の体力が" + BattleEnemyHeal003 + "回復\n";
 		EnemyHP003 = EnemyHP003 + BattleEnemyHeal003;
@@ -1379,7 +1379,7 @@ public partial class Main : MonoBehaviour {
 		if (EnemyMagic004Effect00 == 1 && EnemyMP004 > EnemyMagic004MP){
 		MagicRandom004 = UnityEngine.Random.Range (0, 6);
 		}
-		if (EnemyMagic004Effect00 == 0 && EnemyHP004 < EnemyHP004/4 && EnemyMP004 > EnemyMagic004MP){
+		if (EnemyMagic004Effect00 == 0 && EnemyHP004 < Convert.ToInt32(textWordsEnemy[EnemyLevel004,1])/4 && EnemyMP004 > EnemyMagic004MP){
 		BattleEnemyHeal004 = EnemyMagic004Effect01 + BattleEnemyBonus004;
 		BattleText004_01 = "" + BattleText004_01 + "\n<color=#ff4444>" + Enemy004 + "</color>は" + EnemyMagic004 + "を唱えた！\n　　⇒ <color=#ff4444>" + Enemy004 + "</color>の体力が" + BattleEnemyHeal004 + "回復\n";
 		EnemyHP004 = EnemyHP004 + BattleEnemyHeal004;
@@ -1682,7 +1682,7 @@ public partial class Main : MonoBehaviour {
 		if (EnemyMagic005Effect00 == 1 && EnemyMP005 > EnemyMagic005MP){
 		MagicRandom005 = UnityEngine.Random.Range (0, 6);
 		}
-		if (EnemyMagic005Effect00 == 0 && EnemyHP005 < EnemyHP005/4 && EnemyMP005 > EnemyMagic005MP){
+		if (EnemyMagic005Effect00 == 0 && EnemyHP005 < Convert.ToInt32(textWordsEnemy[EnemyLevel005,1])/4 && EnemyMP005 > EnemyMagic005MP){
 		BattleEnemyHeal005 = EnemyMagic005Effect01 + BattleEnemyBonus005;
 		BattleText005_01 = "" + BattleText005_01 + "\n<color=#ff4444>" + Enemy005 + "</color>は" + EnemyMagic005 + "を唱えた！\n　　⇒ <color=#ff4444>" + Enemy005 + "</color>の体力が" + BattleEnemyHeal005 + "回復\n";
 		EnemyHP005 = EnemyHP005 + BattleEnemyHeal005;

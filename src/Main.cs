@@ -1163,7 +1163,7 @@ public partial class Main : MonoBehaviour {
 		Enemy001DEX00 = PlayerPrefs.GetInt("Enemy001DEX00");
 		Enemy002DEX00 = PlayerPrefs.GetInt("Enemy002DEX00");
 		Enemy003DEX00 = PlayerPrefs.GetInt("Enemy003DEX00");
-		Enemy003DEX00 = PlayerPrefs.GetInt("Enemy003DEX00");
+		Enemy005DEX00 = PlayerPrefs.GetInt("Enemy005DEX00");
 		Enemy004DEX00 = PlayerPrefs.GetInt("Enemy004DEX00");
 		BattleStaffBonus001 = PlayerPrefs.GetInt("BattleStaffBonus001");
 		BattleStaffBonus002 = PlayerPrefs.GetInt("BattleStaffBonus002");

@@ -80,12 +80,13 @@ public class GameTests
 		Main first = NewGame();
 		Frames(first, 100);
 		first.GuildMoney = 777;
+		first.Enemy005DEX00 = 42;
 		Frames(first, 3);
 		Assert.Equal((2, "00"), (first.Days, first.jikoku_0ume));
 
 		Main main = Scene.Build();
 		main.Start();
-		Assert.Equal((100, 1, 2, 777), (main.Year, main.Month, main.Days, main.GuildMoney));
+		Assert.Equal((100, 1, 2, 777, 42), (main.Year, main.Month, main.Days, main.GuildMoney, main.Enemy005DEX00));
 		Assert.Equal((first.staff_001_Name, first.staff_001_Hp00), (main.staff_001_Name, main.staff_001_Hp00));
 		Assert.Equal(3, main.FlagSelectTab);
 		Assert.NotNull(GameObject.Find("Canvas/Staff/Staff_001/StaffPanel_001").GetComponent<Image>().sprite);
@@ -118,6 +119,19 @@ public class GameTests
 		Assert.Equal("森のスライム退治", Scene.Texts[0].text);
 		Frames(main, 1);
 		Assert.Equal("ギルド待機中", Scene.Texts[0].text);
+	}
+
+	[Fact]
+	public void HealingEnemyBelowAQuarterOfItsTableHpCastsItsSpell()
+	{
+		Main main = NewGame();
+		(main.staff_001_Quest, main.BattleOnce001, main.EnemyBattleTimes001, main.BattleEnemySearch001, main.BattleEnemyOnce001) = ("2", 1, 1, 0, 1);
+		(main.staff_001_Hp, main.staff_001_Mp, main.staff_001_Str, main.staff_001_Luk) = (1000, 0, 1, 0);
+		(main.EnemyLevel001, main.Enemy001, main.EnemyHP001, main.EnemyMP001, main.EnemySTR001, main.EnemyVIT001, main.EnemyDEX001) = (4, "ゴブリンシャーマン", 5, 20, 14, 6, 9);
+		(main.EnemyMagic001, main.EnemyMagic001Effect00, main.EnemyMagic001Effect01, main.EnemyMagic001MP) = ("ヒール", 0, 15, 5);
+		RunUntil(main, () => Regex.IsMatch(Log001(main), "ゴブリンシャーマン</color>(は|の攻撃)"));
+		Assert.Contains("ゴブリンシャーマン</color>はヒールを唱えた！", Log001(main));
+		Assert.Equal(15, main.EnemyMP001);
 	}
 
 	[Fact]
