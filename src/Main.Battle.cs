@@ -13,71 +13,66 @@ public partial class Main : MonoBehaviour {
     /// </summary>
     private void MainBattle(){
 		/// たたかう ///
-        GameObject Text001_01 = GameObject.Find("Canvas/BattleDetails/Details001/Scroll View/Viewport/Content");
+        // Content holds a slot's ten log Texts. iTween.MoveBy with isLocal true shifts it upward so
+        // that newer log lines come into view.
+        GameObject Content001 = GameObject.Find("Canvas/BattleDetails/Details001/Scroll View/Viewport/Content");
         // Each Content must have children named BattleText_01 to BattleText_10. Transform.Find
         // returns null for a missing child, and the .gameObject access then throws, which stops
         // the whole method.
-        GameObject BtObj001_01 = Text001_01.transform.Find("BattleText_01").gameObject;
-        GameObject BtObj001_02 = Text001_01.transform.Find("BattleText_02").gameObject;
-		GameObject BtObj001_03 = Text001_01.transform.Find("BattleText_03").gameObject;
-		GameObject BtObj001_04 = Text001_01.transform.Find("BattleText_04").gameObject;
-		GameObject BtObj001_05 = Text001_01.transform.Find("BattleText_05").gameObject;
-		GameObject BtObj001_06 = Text001_01.transform.Find("BattleText_06").gameObject;
-		GameObject BtObj001_07 = Text001_01.transform.Find("BattleText_07").gameObject;
-		GameObject BtObj001_08 = Text001_01.transform.Find("BattleText_08").gameObject;
-		GameObject BtObj001_09 = Text001_01.transform.Find("BattleText_09").gameObject;
-		GameObject BtObj001_10 = Text001_01.transform.Find("BattleText_10").gameObject;
-        GameObject Text002_01 = GameObject.Find("Canvas/BattleDetails/Details002/Scroll View/Viewport/Content");
-        GameObject BtObj002_01 = Text002_01.transform.Find("BattleText_01").gameObject;
-        GameObject BtObj002_02 = Text002_01.transform.Find("BattleText_02").gameObject;
-		GameObject BtObj002_03 = Text002_01.transform.Find("BattleText_03").gameObject;
-		GameObject BtObj002_04 = Text002_01.transform.Find("BattleText_04").gameObject;
-		GameObject BtObj002_05 = Text002_01.transform.Find("BattleText_05").gameObject;
-		GameObject BtObj002_06 = Text002_01.transform.Find("BattleText_06").gameObject;
-		GameObject BtObj002_07 = Text002_01.transform.Find("BattleText_07").gameObject;
-		GameObject BtObj002_08 = Text002_01.transform.Find("BattleText_08").gameObject;
-		GameObject BtObj002_09 = Text002_01.transform.Find("BattleText_09").gameObject;
-		GameObject BtObj002_10 = Text002_01.transform.Find("BattleText_10").gameObject;
-        GameObject Text003_01 = GameObject.Find("Canvas/BattleDetails/Details003/Scroll View/Viewport/Content");
-        GameObject BtObj003_01 = Text003_01.transform.Find("BattleText_01").gameObject;
-        GameObject BtObj003_02 = Text003_01.transform.Find("BattleText_02").gameObject;
-		GameObject BtObj003_03 = Text003_01.transform.Find("BattleText_03").gameObject;
-		GameObject BtObj003_04 = Text003_01.transform.Find("BattleText_04").gameObject;
-		GameObject BtObj003_05 = Text003_01.transform.Find("BattleText_05").gameObject;
-		GameObject BtObj003_06 = Text003_01.transform.Find("BattleText_06").gameObject;
-		GameObject BtObj003_07 = Text003_01.transform.Find("BattleText_07").gameObject;
-		GameObject BtObj003_08 = Text003_01.transform.Find("BattleText_08").gameObject;
-		GameObject BtObj003_09 = Text003_01.transform.Find("BattleText_09").gameObject;
-		GameObject BtObj003_10 = Text003_01.transform.Find("BattleText_10").gameObject;
-        GameObject Text004_01 = GameObject.Find("Canvas/BattleDetails/Details004/Scroll View/Viewport/Content");
-        GameObject BtObj004_01 = Text004_01.transform.Find("BattleText_01").gameObject;
-        GameObject BtObj004_02 = Text004_01.transform.Find("BattleText_02").gameObject;
-		GameObject BtObj004_03 = Text004_01.transform.Find("BattleText_03").gameObject;
-		GameObject BtObj004_04 = Text004_01.transform.Find("BattleText_04").gameObject;
-		GameObject BtObj004_05 = Text004_01.transform.Find("BattleText_05").gameObject;
-		GameObject BtObj004_06 = Text004_01.transform.Find("BattleText_06").gameObject;
-		GameObject BtObj004_07 = Text004_01.transform.Find("BattleText_07").gameObject;
-		GameObject BtObj004_08 = Text004_01.transform.Find("BattleText_08").gameObject;
-		GameObject BtObj004_09 = Text004_01.transform.Find("BattleText_09").gameObject;
-		GameObject BtObj004_10 = Text004_01.transform.Find("BattleText_10").gameObject;
-        GameObject Text005_01 = GameObject.Find("Canvas/BattleDetails/Details005/Scroll View/Viewport/Content");
-        GameObject BtObj005_01 = Text005_01.transform.Find("BattleText_01").gameObject;
-        GameObject BtObj005_02 = Text005_01.transform.Find("BattleText_02").gameObject;
-		GameObject BtObj005_03 = Text005_01.transform.Find("BattleText_03").gameObject;
-		GameObject BtObj005_04 = Text005_01.transform.Find("BattleText_04").gameObject;
-		GameObject BtObj005_05 = Text005_01.transform.Find("BattleText_05").gameObject;
-		GameObject BtObj005_06 = Text005_01.transform.Find("BattleText_06").gameObject;
-		GameObject BtObj005_07 = Text005_01.transform.Find("BattleText_07").gameObject;
-		GameObject BtObj005_08 = Text005_01.transform.Find("BattleText_08").gameObject;
-		GameObject BtObj005_09 = Text005_01.transform.Find("BattleText_09").gameObject;
-		GameObject BtObj005_10 = Text005_01.transform.Find("BattleText_10").gameObject;
-        // These are the same Content objects as above. iTween.MoveBy with isLocal true shifts them
-        // upward so that newer log lines come into view.
-        GameObject Emp001 = GameObject.Find("Canvas/BattleDetails/Details001/Scroll View/Viewport/Content");
-        GameObject Emp002 = GameObject.Find("Canvas/BattleDetails/Details002/Scroll View/Viewport/Content");
-        GameObject Emp003 = GameObject.Find("Canvas/BattleDetails/Details003/Scroll View/Viewport/Content");
-        GameObject Emp004 = GameObject.Find("Canvas/BattleDetails/Details004/Scroll View/Viewport/Content");
-        GameObject Emp005 = GameObject.Find("Canvas/BattleDetails/Details005/Scroll View/Viewport/Content");
+        GameObject BtObj001_01 = Content001.transform.Find("BattleText_01").gameObject;
+        GameObject BtObj001_02 = Content001.transform.Find("BattleText_02").gameObject;
+		GameObject BtObj001_03 = Content001.transform.Find("BattleText_03").gameObject;
+		GameObject BtObj001_04 = Content001.transform.Find("BattleText_04").gameObject;
+		GameObject BtObj001_05 = Content001.transform.Find("BattleText_05").gameObject;
+		GameObject BtObj001_06 = Content001.transform.Find("BattleText_06").gameObject;
+		GameObject BtObj001_07 = Content001.transform.Find("BattleText_07").gameObject;
+		GameObject BtObj001_08 = Content001.transform.Find("BattleText_08").gameObject;
+		GameObject BtObj001_09 = Content001.transform.Find("BattleText_09").gameObject;
+		GameObject BtObj001_10 = Content001.transform.Find("BattleText_10").gameObject;
+        GameObject Content002 = GameObject.Find("Canvas/BattleDetails/Details002/Scroll View/Viewport/Content");
+        GameObject BtObj002_01 = Content002.transform.Find("BattleText_01").gameObject;
+        GameObject BtObj002_02 = Content002.transform.Find("BattleText_02").gameObject;
+		GameObject BtObj002_03 = Content002.transform.Find("BattleText_03").gameObject;
+		GameObject BtObj002_04 = Content002.transform.Find("BattleText_04").gameObject;
+		GameObject BtObj002_05 = Content002.transform.Find("BattleText_05").gameObject;
+		GameObject BtObj002_06 = Content002.transform.Find("BattleText_06").gameObject;
+		GameObject BtObj002_07 = Content002.transform.Find("BattleText_07").gameObject;
+		GameObject BtObj002_08 = Content002.transform.Find("BattleText_08").gameObject;
+		GameObject BtObj002_09 = Content002.transform.Find("BattleText_09").gameObject;
+		GameObject BtObj002_10 = Content002.transform.Find("BattleText_10").gameObject;
+        GameObject Content003 = GameObject.Find("Canvas/BattleDetails/Details003/Scroll View/Viewport/Content");
+        GameObject BtObj003_01 = Content003.transform.Find("BattleText_01").gameObject;
+        GameObject BtObj003_02 = Content003.transform.Find("BattleText_02").gameObject;
+		GameObject BtObj003_03 = Content003.transform.Find("BattleText_03").gameObject;
+		GameObject BtObj003_04 = Content003.transform.Find("BattleText_04").gameObject;
+		GameObject BtObj003_05 = Content003.transform.Find("BattleText_05").gameObject;
+		GameObject BtObj003_06 = Content003.transform.Find("BattleText_06").gameObject;
+		GameObject BtObj003_07 = Content003.transform.Find("BattleText_07").gameObject;
+		GameObject BtObj003_08 = Content003.transform.Find("BattleText_08").gameObject;
+		GameObject BtObj003_09 = Content003.transform.Find("BattleText_09").gameObject;
+		GameObject BtObj003_10 = Content003.transform.Find("BattleText_10").gameObject;
+        GameObject Content004 = GameObject.Find("Canvas/BattleDetails/Details004/Scroll View/Viewport/Content");
+        GameObject BtObj004_01 = Content004.transform.Find("BattleText_01").gameObject;
+        GameObject BtObj004_02 = Content004.transform.Find("BattleText_02").gameObject;
+		GameObject BtObj004_03 = Content004.transform.Find("BattleText_03").gameObject;
+		GameObject BtObj004_04 = Content004.transform.Find("BattleText_04").gameObject;
+		GameObject BtObj004_05 = Content004.transform.Find("BattleText_05").gameObject;
+		GameObject BtObj004_06 = Content004.transform.Find("BattleText_06").gameObject;
+		GameObject BtObj004_07 = Content004.transform.Find("BattleText_07").gameObject;
+		GameObject BtObj004_08 = Content004.transform.Find("BattleText_08").gameObject;
+		GameObject BtObj004_09 = Content004.transform.Find("BattleText_09").gameObject;
+		GameObject BtObj004_10 = Content004.transform.Find("BattleText_10").gameObject;
+        GameObject Content005 = GameObject.Find("Canvas/BattleDetails/Details005/Scroll View/Viewport/Content");
+        GameObject BtObj005_01 = Content005.transform.Find("BattleText_01").gameObject;
+        GameObject BtObj005_02 = Content005.transform.Find("BattleText_02").gameObject;
+		GameObject BtObj005_03 = Content005.transform.Find("BattleText_03").gameObject;
+		GameObject BtObj005_04 = Content005.transform.Find("BattleText_04").gameObject;
+		GameObject BtObj005_05 = Content005.transform.Find("BattleText_05").gameObject;
+		GameObject BtObj005_06 = Content005.transform.Find("BattleText_06").gameObject;
+		GameObject BtObj005_07 = Content005.transform.Find("BattleText_07").gameObject;
+		GameObject BtObj005_08 = Content005.transform.Find("BattleText_08").gameObject;
+		GameObject BtObj005_09 = Content005.transform.Find("BattleText_09").gameObject;
+		GameObject BtObj005_10 = Content005.transform.Find("BattleText_10").gameObject;
         // GameObject.Find only finds active objects, so each details panel has to be active when
         // this runs.
         GameObject Q_txt_001 = GameObject.Find("Canvas/BattleDetails/Details001/Quest");
@@ -235,7 +230,7 @@ public partial class Main : MonoBehaviour {
 		// The departure line replaces the log instead of appending to it, so the log starts fresh
 		// for each quest.
 		BattleText001_01 = "" + Month + "月 " + Days + "日 " + jikoku_0ume + "時"+ fun_0ume + "分: \n<color=#ffff44>" + staff_001_Name + "</color>が\n「" + quest_name_staff001 + "」に出発\n";
-		iTween.MoveBy (Emp001.gameObject, iTween.Hash ("y", 300f, "time", 1, "isLocal", true)); // ボタンを押した直後
+		iTween.MoveBy (Content001, iTween.Hash ("y", 300f, "time", 1, "isLocal", true)); // ボタンを押した直後
 		// A step needs BattleTime to be greater than BattleTime001. Example: leaving at BattleTime
 		// 5 sets the gate to 6, so the first step runs when BattleTime reaches 7.
 		BattleTime001 = BattleTime + 1;
@@ -296,7 +291,7 @@ public partial class Main : MonoBehaviour {
 		// line.
 		junban001 = junban001 + UnityEngine.Random.Range (0, 9);
 		junban001 = junban001 % 10;
-		iTween.MoveBy (Emp001.gameObject, iTween.Hash ("y", 300f, "time", 1, "isLocal", true));
+		iTween.MoveBy (Content001, iTween.Hash ("y", 300f, "time", 1, "isLocal", true));
 		// The roll is 0 to 99. Values 0 to 30 are an encounter (31 in 100) and 31 to 35 a spring
 		// (5 in 100). Values 38, 40, 41 and 42 are one event each at 1 in 100. Any other value
 		// adds nothing beyond the flavour line.
@@ -351,7 +346,7 @@ public partial class Main : MonoBehaviour {
 		}
 		}
 		// 一旦全てのログを見せられるように//
-		iTween.MoveBy (Emp001.gameObject, iTween.Hash ("y", 300f, "time", 1, "isLocal", true));
+		iTween.MoveBy (Content001, iTween.Hash ("y", 300f, "time", 1, "isLocal", true));
 		// 敵と会敵した場合戦闘開始//
 		// 敵と会敵したらバトル//
 		if (EnemyHP001 > 0 && staff_001_Hp > 0 && BattleEnemySearch001 == 0 && BattleEnemyOnce001 == 1) {
@@ -474,11 +469,11 @@ public partial class Main : MonoBehaviour {
 		}
 		}
 		// 一旦全てのログを見せられるように//
-		iTween.MoveBy(Emp001.gameObject, iTween.Hash("y", 300f, "time", 1, "isLocal", true));
+		iTween.MoveBy(Content001, iTween.Hash("y", 300f, "time", 1, "isLocal", true));
 		// The extra scroll happens only when both sides are still alive, because the fight
 		// continues on the next step.
 		if (staff_001_Hp > 0 && EnemyHP001 > 0){
-		iTween.MoveBy(Emp001.gameObject, iTween.Hash("y", 300f, "time", 1, "isLocal", true)); //1ターン更新//
+		iTween.MoveBy(Content001, iTween.Hash("y", 300f, "time", 1, "isLocal", true)); //1ターン更新//
 		}
 		BattleText001_01 = "" + BattleText001_01 + "\n";
 		}
@@ -499,7 +494,7 @@ public partial class Main : MonoBehaviour {
 		BattleText001_01 = "" + BattleText001_01 + "\n\n<color=#ff4444>" + Enemy001 + "</color>を倒した！\n<color=#ffff44>" + staff_001_Name + "</color>は" + Exp001 + "の経験値と" + BtGold001 + "Gを獲得した！\nHPが少し回復した";
 		GuildMoney = GuildMoney + BtGold001;
 		// A longer, faster scroll than the per-step moves, so the win text comes into view.
-		iTween.MoveBy(Emp001.gameObject, iTween.Hash("y", 800f, "time", 0.5, "isLocal", true));
+		iTween.MoveBy(Content001, iTween.Hash("y", 800f, "time", 0.5, "isLocal", true));
 		// Counts the enemies remaining; reaching 0 ends the quest below.
 		EnemyBattleTimes001 = EnemyBattleTimes001 - 1;
 		staff_001_exp = staff_001_exp + Exp001;
@@ -508,7 +503,7 @@ public partial class Main : MonoBehaviour {
 		//ボスが死んだらBattleEnemySearchをリセットする。//
 		BattleEnemySearch001 = 1;
 		if (EnemyBattleTimes001 == 0) { 
-		iTween.MoveBy(Emp001.gameObject, iTween.Hash("y", 300f, "time", 1, "isLocal", true));
+		iTween.MoveBy(Content001, iTween.Hash("y", 300f, "time", 1, "isLocal", true));
 		// clear_quest rises only when the cleared quest id equals MAXCreated_quest, and it stops
 		// at QuestrowLength − 2.
 		if (Convert.ToInt32 (staff_001_Quest) == MAXCreated_quest) {
@@ -523,7 +518,7 @@ public partial class Main : MonoBehaviour {
 		BattleTime001 = 1;
 		// Large banner; the trailing newlines pad the end of the log.
 		BattleText001_01 = "" + BattleText001_01 + "\n\n\n\n<size=35><color=#ffff44>" + staff_001_Name + "</color>はクエストをクリアした！\nクエストクリア報酬として" + GetMoney001 + "G獲得した\n\n\n\n\n\n\n\n\n\n</size>" ;
-		iTween.MoveBy(Emp001.gameObject, iTween.Hash("y", 600f, "time", 1, "isLocal", true));
+		iTween.MoveBy(Content001, iTween.Hash("y", 600f, "time", 1, "isLocal", true));
 		staff_001_ClearQuest = staff_001_ClearQuest + 1;
 		// HP and MP are refilled, so the staff member waits at full strength.
 		staff_001_Hp = staff_001_Hp00;
@@ -549,7 +544,7 @@ public partial class Main : MonoBehaviour {
 		SecretaryWord = "<color=#ffff44>" + staff_001_Name + "</color>さんがクエスト失敗してしまいました。。。";
 		SecretaryDisplay = 1;
 		Secretary_Circumstances = 1;
-		iTween.MoveBy(Emp001.gameObject, iTween.Hash("y", 300f, "time", 1, "isLocal", true)); //１回の更新//
+		iTween.MoveBy(Content001, iTween.Hash("y", 300f, "time", 1, "isLocal", true)); //１回の更新//
 		quest_name_staff001 = "ギルド待機中";
 		}
 		// 戦闘時のお約束//
@@ -581,7 +576,7 @@ public partial class Main : MonoBehaviour {
 		// total with 2 left gives 4, the fourth enemy.
 		EnemyBattleTimes00_001 =  Convert.ToInt32(textWords_Quest_list[Convert.ToInt32(staff_001_Quest),6]) - EnemyBattleTimes001 + 1;
 		BattleText001_01 = "" + BattleText001_01 + "\n\n\n<color=#ff4444>" + Enemy001 + "</color>が現れた！";
-		iTween.MoveBy(Emp001.gameObject, iTween.Hash("y", 300f, "time", 1, "isLocal", true)); //遭遇時//
+		iTween.MoveBy(Content001, iTween.Hash("y", 300f, "time", 1, "isLocal", true)); //遭遇時//
 		// Once this is set, the next step fights this enemy instead of placing another.
 		BattleEnemyOnce001 = 1;
 		}
@@ -614,7 +609,7 @@ public partial class Main : MonoBehaviour {
 		BattleText002_09 = String.Empty;
 		BattleText002_10 = String.Empty;
 		BattleText002_01 = "" + Month + "月 " + Days + "日 " + jikoku_0ume + "時"+ fun_0ume + "分: \n<color=#ffff44>" + staff_002_Name + "</color>が\n「" + quest_name_staff002 + "」に出発\n";
-		iTween.MoveBy (Emp002.gameObject, iTween.Hash ("y", 300f, "time", 1, "isLocal", true)); // ボタンを押した直後
+		iTween.MoveBy (Content002, iTween.Hash ("y", 300f, "time", 1, "isLocal", true)); // ボタンを押した直後
 		// The first step runs once BattleTime is two past departure, as for staff 001.
 		BattleTime002 = BattleTime + 1;
 		BattleEnemySearch002 = 1;
@@ -662,7 +657,7 @@ public partial class Main : MonoBehaviour {
 		}
 		junban002 = junban002 + UnityEngine.Random.Range (0, 9);
 		junban002 = junban002 % 10;
-		iTween.MoveBy (Emp002.gameObject, iTween.Hash ("y", 300f, "time", 1, "isLocal", true));
+		iTween.MoveBy (Content002, iTween.Hash ("y", 300f, "time", 1, "isLocal", true));
 		// 0 to 30 is an encounter, 31 to 35 a spring, and 38, 40, 41 and 42 are single events at 1
 		// in 100.
 		BattleText002Random = UnityEngine.Random.Range (0, 100);
@@ -706,7 +701,7 @@ public partial class Main : MonoBehaviour {
 		}	
 		}
 		// 一旦全てのログを見せられるように//
-		iTween.MoveBy (Emp002.gameObject, iTween.Hash ("y", 300f, "time", 1, "isLocal", true));
+		iTween.MoveBy (Content002, iTween.Hash ("y", 300f, "time", 1, "isLocal", true));
 		// 敵と会敵した場合戦闘開始//
 		// 敵と会敵したらバトル//
 		if (EnemyHP002 > 0 && staff_002_Hp > 0 && BattleEnemySearch002 == 0 && BattleEnemyOnce002 == 1) {
@@ -806,9 +801,9 @@ public partial class Main : MonoBehaviour {
 		}
 		}
 		// 一旦全てのログを見せられるように//
-		iTween.MoveBy(Emp002.gameObject, iTween.Hash("y", 300f, "time", 1, "isLocal", true));
+		iTween.MoveBy(Content002, iTween.Hash("y", 300f, "time", 1, "isLocal", true));
 		if (staff_002_Hp > 0 && EnemyHP002 > 0){
-		iTween.MoveBy(Emp002.gameObject, iTween.Hash("y", 300f, "time", 1, "isLocal", true)); //1ターン更新//
+		iTween.MoveBy(Content002, iTween.Hash("y", 300f, "time", 1, "isLocal", true)); //1ターン更新//
 		}
 		BattleText002_01 = "" + BattleText002_01 + "\n";
 		}
@@ -827,14 +822,14 @@ public partial class Main : MonoBehaviour {
 		}
 		BattleText002_01 = "" + BattleText002_01 + "\n\n<color=#ff4444>" + Enemy002 + "</color>を倒した！\n<color=#ffff44>" + staff_002_Name + "</color>は" + Exp002 + "の経験値と" + BtGold002 + "Gを獲得した！\nHPが少し回復した";
 		GuildMoney = GuildMoney + BtGold002;
-		iTween.MoveBy(Emp002.gameObject, iTween.Hash("y", 800f, "time", 0.5, "isLocal", true));
+		iTween.MoveBy(Content002, iTween.Hash("y", 800f, "time", 0.5, "isLocal", true));
 		EnemyBattleTimes002 = EnemyBattleTimes002 - 1;
 		staff_002_exp = staff_002_exp + Exp002;
 		LvUpCheck ();
 		//ボスが死んだらBattleEnemySearchをリセットする。//
 		BattleEnemySearch002 = 1;
 		if (EnemyBattleTimes002 == 0) { 
-		iTween.MoveBy(Emp002.gameObject, iTween.Hash("y", 300f, "time", 1, "isLocal", true));
+		iTween.MoveBy(Content002, iTween.Hash("y", 300f, "time", 1, "isLocal", true));
 		if (Convert.ToInt32 (staff_002_Quest) == MAXCreated_quest) {
 		if(clear_quest < QuestrowLength-2){clear_quest++;}
 		}
@@ -844,7 +839,7 @@ public partial class Main : MonoBehaviour {
 		staff_002_Quest = "0";
 		BattleTime002 = 1;
 		BattleText002_01 = "" + BattleText002_01 + "\n\n\n\n<size=35><color=#ffff44>" + staff_002_Name + "</color>はクエストをクリアした！\nクエストクリア報酬として" + GetMoney002 + "G獲得した\n\n\n\n\n\n\n\n\n\n</size>" ;
-		iTween.MoveBy(Emp002.gameObject, iTween.Hash("y", 600f, "time", 1, "isLocal", true));
+		iTween.MoveBy(Content002, iTween.Hash("y", 600f, "time", 1, "isLocal", true));
 		staff_002_ClearQuest = staff_002_ClearQuest + 1;
 		staff_002_Hp = staff_002_Hp00;
 		staff_002_Mp = staff_002_Mp00;
@@ -864,7 +859,7 @@ public partial class Main : MonoBehaviour {
 		SecretaryWord = "<color=#ffff44>" + staff_002_Name + "</color>さんがクエスト失敗してしまいました。。。";
 		SecretaryDisplay = 1;
 		Secretary_Circumstances = 1;
-		iTween.MoveBy(Emp002.gameObject, iTween.Hash("y", 300f, "time", 1, "isLocal", true)); //１回の更新//
+		iTween.MoveBy(Content002, iTween.Hash("y", 300f, "time", 1, "isLocal", true)); //１回の更新//
 		quest_name_staff002 = "ギルド待機中";
 		}
 		// 戦闘時のお約束//
@@ -890,7 +885,7 @@ public partial class Main : MonoBehaviour {
 		EnemyMagic002MP = Convert.ToInt32(textWordsEnemy[EnemyLevel002,12]);
 		EnemyBattleTimes00_002 =  Convert.ToInt32(textWords_Quest_list[Convert.ToInt32(staff_002_Quest),6]) - EnemyBattleTimes002 + 1;
 		BattleText002_01 = "" + BattleText002_01 + "\n\n\n<color=#ff4444>" + Enemy002 + "</color>が現れた！";
-		iTween.MoveBy(Emp002.gameObject, iTween.Hash("y", 300f, "time", 1, "isLocal", true)); //遭遇時//
+		iTween.MoveBy(Content002, iTween.Hash("y", 300f, "time", 1, "isLocal", true)); //遭遇時//
 		BattleEnemyOnce002 = 1;
 		}
 		}
@@ -921,7 +916,7 @@ public partial class Main : MonoBehaviour {
 		BattleText003_09 = String.Empty;
 		BattleText003_10 = String.Empty;
 		BattleText003_01 = "" + Month + "月 " + Days + "日 " + jikoku_0ume + "時"+ fun_0ume + "分: \n<color=#ffff44>" + staff_003_Name + "</color>が\n「" + quest_name_staff003 + "」に出発\n";
-		iTween.MoveBy (Emp003.gameObject, iTween.Hash ("y", 300f, "time", 1, "isLocal", true)); // ボタンを押した直後
+		iTween.MoveBy (Content003, iTween.Hash ("y", 300f, "time", 1, "isLocal", true)); // ボタンを押した直後
 		// The first step runs once BattleTime is two past departure.
 		BattleTime003 = BattleTime + 1;
 		BattleEnemySearch003 = 1;
@@ -969,7 +964,7 @@ public partial class Main : MonoBehaviour {
 		}
 		junban003 = junban003 + UnityEngine.Random.Range (0, 9);
 		junban003 = junban003 % 10;
-		iTween.MoveBy (Emp003.gameObject, iTween.Hash ("y", 300f, "time", 1, "isLocal", true));
+		iTween.MoveBy (Content003, iTween.Hash ("y", 300f, "time", 1, "isLocal", true));
 		// 0 to 30 is an encounter, 31 to 35 a spring, and 38, 40, 41 and 42 are single events.
 		BattleText003Random = UnityEngine.Random.Range (0, 100);
 		if (BattleText003Random <= 30) {
@@ -1012,7 +1007,7 @@ public partial class Main : MonoBehaviour {
 		}
 		}
 		// 一旦全てのログを見せられるように//
-		iTween.MoveBy (Emp003.gameObject, iTween.Hash ("y", 300f, "time", 1, "isLocal", true));
+		iTween.MoveBy (Content003, iTween.Hash ("y", 300f, "time", 1, "isLocal", true));
 		// 敵と会敵した場合戦闘開始//
 		// 敵と会敵したらバトル//
 		if (EnemyHP003 > 0 && staff_003_Hp > 0 && BattleEnemySearch003 == 0 && BattleEnemyOnce003 == 1) {
@@ -1111,9 +1106,9 @@ public partial class Main : MonoBehaviour {
 		}
 		}
 		// 一旦全てのログを見せられるように//
-		iTween.MoveBy(Emp003.gameObject, iTween.Hash("y", 300f, "time", 1, "isLocal", true));
+		iTween.MoveBy(Content003, iTween.Hash("y", 300f, "time", 1, "isLocal", true));
 		if (staff_003_Hp > 0 && EnemyHP003 > 0){
-		iTween.MoveBy(Emp003.gameObject, iTween.Hash("y", 300f, "time", 1, "isLocal", true)); //1ターン更新//
+		iTween.MoveBy(Content003, iTween.Hash("y", 300f, "time", 1, "isLocal", true)); //1ターン更新//
 		}
 		BattleText003_01 = "" + BattleText003_01 + "\n";
 		}
@@ -1131,14 +1126,14 @@ public partial class Main : MonoBehaviour {
 		}
 		BattleText003_01 = "" + BattleText003_01 + "\n\n<color=#ff4444>" + Enemy003 + "</color>を倒した！\n<color=#ffff44>" + staff_003_Name + "</color>は" + Exp003 + "の経験値と" + BtGold003 + "Gを獲得した！\nHPが少し回復した";
 		GuildMoney = GuildMoney + BtGold003;
-		iTween.MoveBy(Emp003.gameObject, iTween.Hash("y", 800f, "time", 0.5, "isLocal", true));
+		iTween.MoveBy(Content003, iTween.Hash("y", 800f, "time", 0.5, "isLocal", true));
 		EnemyBattleTimes003 = EnemyBattleTimes003 - 1;
 		staff_003_exp = staff_003_exp + Exp003;
 		LvUpCheck ();
 		//ボスが死んだらBattleEnemySearchをリセットする。//
 		BattleEnemySearch003 = 1;
 		if (EnemyBattleTimes003 == 0) { 
-		iTween.MoveBy(Emp003.gameObject, iTween.Hash("y", 300f, "time", 1, "isLocal", true));
+		iTween.MoveBy(Content003, iTween.Hash("y", 300f, "time", 1, "isLocal", true));
 		if (Convert.ToInt32 (staff_003_Quest) == MAXCreated_quest) {
 		if(clear_quest < QuestrowLength-2){clear_quest++;}
 		}
@@ -1148,7 +1143,7 @@ public partial class Main : MonoBehaviour {
 		staff_003_Quest = "0";
 		BattleTime003 = 1;
 		BattleText003_01 = "" + BattleText003_01 + "\n\n\n\n<size=35><color=#ffff44>" + staff_003_Name + "</color>はクエストをクリアした！\nクエストクリア報酬として" + GetMoney003 + "G獲得した\n\n\n\n\n\n\n\n\n\n</size>" ;
-		iTween.MoveBy(Emp003.gameObject, iTween.Hash("y", 600f, "time", 1, "isLocal", true));
+		iTween.MoveBy(Content003, iTween.Hash("y", 600f, "time", 1, "isLocal", true));
 		staff_003_ClearQuest = staff_003_ClearQuest + 1;
 		staff_003_Hp = staff_003_Hp00;
 		staff_003_Mp = staff_003_Mp00;
@@ -1168,7 +1163,7 @@ public partial class Main : MonoBehaviour {
 		SecretaryWord = "<color=#ffff44>" + staff_003_Name + "</color>さんがクエスト失敗してしまいました。。。";
 		SecretaryDisplay = 1;
 		Secretary_Circumstances = 1;
-		iTween.MoveBy(Emp003.gameObject, iTween.Hash("y", 300f, "time", 1, "isLocal", true)); //１回の更新//
+		iTween.MoveBy(Content003, iTween.Hash("y", 300f, "time", 1, "isLocal", true)); //１回の更新//
 		quest_name_staff003 = "ギルド待機中";
 		}
 		// 戦闘時のお約束//
@@ -1193,7 +1188,7 @@ public partial class Main : MonoBehaviour {
 		EnemyMagic003MP = Convert.ToInt32(textWordsEnemy[EnemyLevel003,12]);
 		EnemyBattleTimes00_003 =  Convert.ToInt32(textWords_Quest_list[Convert.ToInt32(staff_003_Quest),6]) - EnemyBattleTimes003 + 1;
 		BattleText003_01 = "" + BattleText003_01 + "\n\n\n<color=#ff4444>" + Enemy003 + "</color>が現れた！";
-		iTween.MoveBy(Emp003.gameObject, iTween.Hash("y", 300f, "time", 1, "isLocal", true)); //遭遇時//
+		iTween.MoveBy(Content003, iTween.Hash("y", 300f, "time", 1, "isLocal", true)); //遭遇時//
 		BattleEnemyOnce003 = 1;
 		}
 		}
@@ -1224,7 +1219,7 @@ public partial class Main : MonoBehaviour {
 		BattleText004_09 = String.Empty;
 		BattleText004_10 = String.Empty;
 		BattleText004_01 = "" + Month + "月 " + Days + "日 " + jikoku_0ume + "時"+ fun_0ume + "分: \n<color=#ffff44>" + staff_004_Name + "</color>が\n「" + quest_name_staff004 + "」に出発\n";
-		iTween.MoveBy (Emp004.gameObject, iTween.Hash ("y", 300f, "time", 1, "isLocal", true)); // ボタンを押した直後
+		iTween.MoveBy (Content004, iTween.Hash ("y", 300f, "time", 1, "isLocal", true)); // ボタンを押した直後
 		// The first step runs once BattleTime is two past departure.
 		BattleTime004 = BattleTime + 1;
 		BattleEnemySearch004 = 1;
@@ -1272,7 +1267,7 @@ public partial class Main : MonoBehaviour {
 		}
 		junban004 = junban004 + UnityEngine.Random.Range (0, 9);
 		junban004 = junban004 % 10;
-		iTween.MoveBy (Emp004.gameObject, iTween.Hash ("y", 300f, "time", 1, "isLocal", true));
+		iTween.MoveBy (Content004, iTween.Hash ("y", 300f, "time", 1, "isLocal", true));
 		// 0 to 30 is an encounter, 31 to 35 a spring, and 38, 40, 41 and 42 are single events.
 		BattleText004Random = UnityEngine.Random.Range (0, 100);
 		if (BattleText004Random <= 30) {
@@ -1315,7 +1310,7 @@ public partial class Main : MonoBehaviour {
 		}
 		}
 		// 一旦全てのログを見せられるように//
-		iTween.MoveBy (Emp004.gameObject, iTween.Hash ("y", 300f, "time", 1, "isLocal", true));
+		iTween.MoveBy (Content004, iTween.Hash ("y", 300f, "time", 1, "isLocal", true));
 		// 敵と会敵した場合戦闘開始//
 		// 敵と会敵したらバトル//
 		if (EnemyHP004 > 0 && staff_004_Hp > 0 && BattleEnemySearch004 == 0 && BattleEnemyOnce004 == 1) {
@@ -1414,9 +1409,9 @@ public partial class Main : MonoBehaviour {
 		}
 		}
 		// 一旦全てのログを見せられるように//
-		iTween.MoveBy(Emp004.gameObject, iTween.Hash("y", 300f, "time", 1, "isLocal", true));
+		iTween.MoveBy(Content004, iTween.Hash("y", 300f, "time", 1, "isLocal", true));
 		if (staff_004_Hp > 0 && EnemyHP004 > 0){
-		iTween.MoveBy(Emp004.gameObject, iTween.Hash("y", 300f, "time", 1, "isLocal", true)); //1ターン更新//
+		iTween.MoveBy(Content004, iTween.Hash("y", 300f, "time", 1, "isLocal", true)); //1ターン更新//
 		}
 		BattleText004_01 = "" + BattleText004_01 + "\n";
 		}
@@ -1434,14 +1429,14 @@ public partial class Main : MonoBehaviour {
 		}
 		BattleText004_01 = "" + BattleText004_01 + "\n\n<color=#ff4444>" + Enemy004 + "</color>を倒した！\n<color=#ffff44>" + staff_004_Name + "</color>は" + Exp004 + "の経験値と" + BtGold004 + "Gを獲得した！\nHPが少し回復した";
 		GuildMoney = GuildMoney + BtGold004;
-		iTween.MoveBy(Emp004.gameObject, iTween.Hash("y", 800f, "time", 0.5, "isLocal", true));
+		iTween.MoveBy(Content004, iTween.Hash("y", 800f, "time", 0.5, "isLocal", true));
 		EnemyBattleTimes004 = EnemyBattleTimes004 - 1;
 		staff_004_exp = staff_004_exp + Exp004;
 		LvUpCheck ();
 		//ボスが死んだらBattleEnemySearchをリセットする。//
 		BattleEnemySearch004 = 1;
 		if (EnemyBattleTimes004 == 0) { 
-		iTween.MoveBy(Emp004.gameObject, iTween.Hash("y", 300f, "time", 1, "isLocal", true));
+		iTween.MoveBy(Content004, iTween.Hash("y", 300f, "time", 1, "isLocal", true));
 		if (Convert.ToInt32 (staff_004_Quest) == MAXCreated_quest) {
 		if(clear_quest < QuestrowLength-2){clear_quest++;}
 		}
@@ -1451,7 +1446,7 @@ public partial class Main : MonoBehaviour {
 		staff_004_Quest = "0";
 		BattleTime004 = 1;
 		BattleText004_01 = "" + BattleText004_01 + "\n\n\n\n<size=35><color=#ffff44>" + staff_004_Name + "</color>はクエストをクリアした！\nクエストクリア報酬として" + GetMoney004 + "G獲得した\n\n\n\n\n\n\n\n\n\n</size>" ;
-		iTween.MoveBy(Emp004.gameObject, iTween.Hash("y", 600f, "time", 1, "isLocal", true));
+		iTween.MoveBy(Content004, iTween.Hash("y", 600f, "time", 1, "isLocal", true));
 		staff_004_ClearQuest = staff_004_ClearQuest + 1;
 		staff_004_Hp = staff_004_Hp00;
 		staff_004_Mp = staff_004_Mp00;
@@ -1471,7 +1466,7 @@ public partial class Main : MonoBehaviour {
 		SecretaryWord = "<color=#ffff44>" + staff_004_Name + "</color>さんがクエスト失敗してしまいました。。。";
 		SecretaryDisplay = 1;
 		Secretary_Circumstances = 1;
-		iTween.MoveBy(Emp004.gameObject, iTween.Hash("y", 300f, "time", 1, "isLocal", true)); //１回の更新//
+		iTween.MoveBy(Content004, iTween.Hash("y", 300f, "time", 1, "isLocal", true)); //１回の更新//
 		quest_name_staff004 = "ギルド待機中";
 		}
 		// 戦闘時のお約束//
@@ -1496,7 +1491,7 @@ public partial class Main : MonoBehaviour {
 		EnemyMagic004MP = Convert.ToInt32(textWordsEnemy[EnemyLevel004,12]);
 		EnemyBattleTimes00_004 =  Convert.ToInt32(textWords_Quest_list[Convert.ToInt32(staff_004_Quest),6]) - EnemyBattleTimes004 + 1;
 		BattleText004_01 = "" + BattleText004_01 + "\n\n\n<color=#ff4444>" + Enemy004 + "</color>が現れた！";
-		iTween.MoveBy(Emp004.gameObject, iTween.Hash("y", 300f, "time", 1, "isLocal", true)); //遭遇時//
+		iTween.MoveBy(Content004, iTween.Hash("y", 300f, "time", 1, "isLocal", true)); //遭遇時//
 		BattleEnemyOnce004 = 1;
 		}
 		}
@@ -1527,7 +1522,7 @@ public partial class Main : MonoBehaviour {
 		BattleText005_09 = String.Empty;
 		BattleText005_10 = String.Empty;
 		BattleText005_01 = "" + Month + "月 " + Days + "日 " + jikoku_0ume + "時"+ fun_0ume + "分: \n<color=#ffff44>" + staff_005_Name + "</color>が\n「" + quest_name_staff005 + "」に出発\n";
-		iTween.MoveBy (Emp005.gameObject, iTween.Hash ("y", 300f, "time", 1, "isLocal", true)); // ボタンを押した直後
+		iTween.MoveBy (Content005, iTween.Hash ("y", 300f, "time", 1, "isLocal", true)); // ボタンを押した直後
 		// The first step runs once BattleTime is two past departure.
 		BattleTime005 = BattleTime + 1;
 		BattleEnemySearch005 = 1;
@@ -1575,7 +1570,7 @@ public partial class Main : MonoBehaviour {
 		}
 		junban005 = junban005 + UnityEngine.Random.Range (0, 9);
 		junban005 = junban005 % 10;
-		iTween.MoveBy (Emp005.gameObject, iTween.Hash ("y", 300f, "time", 1, "isLocal", true));
+		iTween.MoveBy (Content005, iTween.Hash ("y", 300f, "time", 1, "isLocal", true));
 		// 0 to 30 is an encounter, 31 to 35 a spring, and 38, 40, 41 and 42 are single events.
 		BattleText005Random = UnityEngine.Random.Range (0, 100);
 		if (BattleText005Random <= 30) {
@@ -1618,7 +1613,7 @@ public partial class Main : MonoBehaviour {
 		}
 		}
 		// 一旦全てのログを見せられるように//
-		iTween.MoveBy (Emp005.gameObject, iTween.Hash ("y", 300f, "time", 1, "isLocal", true));
+		iTween.MoveBy (Content005, iTween.Hash ("y", 300f, "time", 1, "isLocal", true));
 		// 敵と会敵した場合戦闘開始//
 		// 敵と会敵したらバトル//
 		if (EnemyHP005 > 0 && staff_005_Hp > 0 && BattleEnemySearch005 == 0 && BattleEnemyOnce005 == 1) {
@@ -1717,9 +1712,9 @@ public partial class Main : MonoBehaviour {
 		}
 		}
 		// 一旦全てのログを見せられるように//
-		iTween.MoveBy(Emp005.gameObject, iTween.Hash("y", 300f, "time", 1, "isLocal", true));
+		iTween.MoveBy(Content005, iTween.Hash("y", 300f, "time", 1, "isLocal", true));
 		if (staff_005_Hp > 0 && EnemyHP005 > 0){
-		iTween.MoveBy(Emp005.gameObject, iTween.Hash("y", 300f, "time", 1, "isLocal", true)); //1ターン更新//
+		iTween.MoveBy(Content005, iTween.Hash("y", 300f, "time", 1, "isLocal", true)); //1ターン更新//
 		}
 		BattleText005_01 = "" + BattleText005_01 + "\n";
 		}
@@ -1737,14 +1732,14 @@ public partial class Main : MonoBehaviour {
 		}
 		BattleText005_01 = "" + BattleText005_01 + "\n\n<color=#ff4444>" + Enemy005 + "</color>を倒した！\n<color=#ffff44>" + staff_005_Name + "</color>は" + Exp005 + "の経験値と" + BtGold005 + "Gを獲得した！\nHPが少し回復した";
 		GuildMoney = GuildMoney + BtGold005;
-		iTween.MoveBy(Emp005.gameObject, iTween.Hash("y", 800f, "time", 0.5, "isLocal", true));
+		iTween.MoveBy(Content005, iTween.Hash("y", 800f, "time", 0.5, "isLocal", true));
 		EnemyBattleTimes005 = EnemyBattleTimes005 - 1;
 		staff_005_exp = staff_005_exp + Exp005;
 		LvUpCheck ();
 		//ボスが死んだらBattleEnemySearchをリセットする。//
 		BattleEnemySearch005 = 1;
 		if (EnemyBattleTimes005 == 0) { 
-		iTween.MoveBy(Emp005.gameObject, iTween.Hash("y", 300f, "time", 1, "isLocal", true));
+		iTween.MoveBy(Content005, iTween.Hash("y", 300f, "time", 1, "isLocal", true));
 		if (Convert.ToInt32 (staff_005_Quest) == MAXCreated_quest) {
 		if(clear_quest < QuestrowLength-2){clear_quest++;}
 		}
@@ -1754,7 +1749,7 @@ public partial class Main : MonoBehaviour {
 		staff_005_Quest = "0";
 		BattleTime005 = 1;
 		BattleText005_01 = "" + BattleText005_01 + "\n\n\n\n<size=35><color=#ffff44>" + staff_005_Name + "</color>はクエストをクリアした！\nクエストクリア報酬として" + GetMoney005 + "G獲得した\n\n\n\n\n\n\n\n\n\n</size>" ;
-		iTween.MoveBy(Emp005.gameObject, iTween.Hash("y", 600f, "time", 1, "isLocal", true));
+		iTween.MoveBy(Content005, iTween.Hash("y", 600f, "time", 1, "isLocal", true));
 		staff_005_ClearQuest = staff_005_ClearQuest + 1;
 		staff_005_Hp = staff_005_Hp00;
 		staff_005_Mp = staff_005_Mp00;
@@ -1774,7 +1769,7 @@ public partial class Main : MonoBehaviour {
 		SecretaryWord = "<color=#ffff44>" + staff_005_Name + "</color>さんがクエスト失敗してしまいました。。。";
 		SecretaryDisplay = 1;
 		Secretary_Circumstances = 1;
-		iTween.MoveBy(Emp005.gameObject, iTween.Hash("y", 300f, "time", 1, "isLocal", true)); //１回の更新//
+		iTween.MoveBy(Content005, iTween.Hash("y", 300f, "time", 1, "isLocal", true)); //１回の更新//
 		quest_name_staff005 = "ギルド待機中";
 		}
 		// 戦闘時のお約束//
@@ -1799,7 +1794,7 @@ public partial class Main : MonoBehaviour {
 		EnemyMagic005MP = Convert.ToInt32(textWordsEnemy[EnemyLevel005,12]);
 		EnemyBattleTimes00_005 =  Convert.ToInt32(textWords_Quest_list[Convert.ToInt32(staff_005_Quest),6]) - EnemyBattleTimes005 + 1;
 		BattleText005_01 = "" + BattleText005_01 + "\n\n\n<color=#ff4444>" + Enemy005 + "</color>が現れた！";
-		iTween.MoveBy(Emp005.gameObject, iTween.Hash("y", 300f, "time", 1, "isLocal", true)); //遭遇時//
+		iTween.MoveBy(Content005, iTween.Hash("y", 300f, "time", 1, "isLocal", true)); //遭遇時//
 		BattleEnemyOnce005 = 1;
 		}
 		}

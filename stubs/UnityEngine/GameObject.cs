@@ -62,7 +62,6 @@ namespace UnityEngine
 		readonly List<Component> components = new List<Component>();
 
 		public Transform transform { get; }
-		public GameObject gameObject => this;
 
 		public GameObject(string name)
 		{
