@@ -255,9 +255,8 @@ public partial class Main : MonoBehaviour {
 		// ログ//
 		BtLog001 ();
 		// 時間の補正//
-		int OneRamdom_001 = UnityEngine.Random.Range (0, 59);
 		// D2 pads to two digits, so 7 becomes "07".
-		string OneRandom_001 = OneRamdom_001.ToString ("D2");
+		string OneRandom_001 = UnityEngine.Random.Range (0, 59).ToString ("D2");
 		// 敵と会敵しない時//
 		if (BattleEnemySearch001 == 1) {
 		// This is set before the roll so that a non-encounter result leaves no fight pending. An
@@ -629,8 +628,7 @@ public partial class Main : MonoBehaviour {
 		// ログ//
 		BtLog002 ();
 		// 時間の補正//
-		int OneRamdom_002 = UnityEngine.Random.Range (0, 59);
-		string OneRandom_002 = OneRamdom_002.ToString ("D2");
+		string OneRandom_002 = UnityEngine.Random.Range (0, 59).ToString ("D2");
 		// 敵と会敵しない時//
 		if (BattleEnemySearch002 == 1) {
 		BattleEnemyOnce002 = 1;
@@ -936,8 +934,7 @@ public partial class Main : MonoBehaviour {
 		// ログ//
 		BtLog003 ();
 		// 時間の補正//
-		int OneRamdom_003 = UnityEngine.Random.Range (0, 59);
-		string OneRandom_003 = OneRamdom_003.ToString ("D2");
+		string OneRandom_003 = UnityEngine.Random.Range (0, 59).ToString ("D2");
 		// 敵と会敵しない時//
 		if (BattleEnemySearch003 == 1) {
 		BattleEnemyOnce003 = 1;
@@ -1239,8 +1236,7 @@ public partial class Main : MonoBehaviour {
 		// ログ//
 		BtLog004 ();
 		// 時間の補正//
-		int OneRamdom_004 = UnityEngine.Random.Range (0, 59);
-		string OneRandom_004 = OneRamdom_004.ToString ("D2");
+		string OneRandom_004 = UnityEngine.Random.Range (0, 59).ToString ("D2");
 		// 敵と会敵しない時//
 		if (BattleEnemySearch004 == 1) {
 		BattleEnemyOnce004 = 1;
@@ -1542,8 +1538,7 @@ public partial class Main : MonoBehaviour {
 		// ログ//
 		BtLog005 ();
 		// 時間の補正//
-		int OneRamdom_005 = UnityEngine.Random.Range (0, 59);
-		string OneRandom_005 = OneRamdom_005.ToString ("D2");
+		string OneRandom_005 = UnityEngine.Random.Range (0, 59).ToString ("D2");
 		// 敵と会敵しない時//
 		if (BattleEnemySearch005 == 1) {
 		BattleEnemyOnce005 = 1;
