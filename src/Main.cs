@@ -1288,16 +1288,16 @@ public partial class Main : MonoBehaviour {
 		Staff_SubMenuNo = PlayerPrefs.GetInt ("Staff_SubMenuNo", 0);
 		Quest_to_StaffNo = PlayerPrefs.GetInt ("Quest_to_StaffNo", 0);
 		//スタッフ
-		Image SMF = GameObject.Find("Canvas/Staff/Staff_001/StaffPanel_001").GetComponent<Image>();
-		Image SMF2 = GameObject.Find("Canvas/Staff/Staff_002/StaffPanel_002").GetComponent<Image>();
-		Image SMF3 = GameObject.Find("Canvas/Staff/Staff_003/StaffPanel_003").GetComponent<Image>();
-		Image SMF4 = GameObject.Find("Canvas/Staff/Staff_004/StaffPanel_004").GetComponent<Image>();
-		Image SMF5 = GameObject.Find("Canvas/Staff/Staff_005/StaffPanel_005").GetComponent<Image>();
-		SMF.sprite = Resources.Load<Sprite>("chara/staff/" + staff_001_FileName) as Sprite;
-		SMF2.sprite = Resources.Load<Sprite>("chara/staff/" + staff_002_FileName) as Sprite;
-		SMF3.sprite = Resources.Load<Sprite>("chara/staff/" + staff_003_FileName) as Sprite;
-		SMF4.sprite = Resources.Load<Sprite>("chara/staff/" + staff_004_FileName) as Sprite;
-		SMF5.sprite = Resources.Load<Sprite>("chara/staff/" + staff_005_FileName) as Sprite;
+		Image StaffPanel001 = GameObject.Find("Canvas/Staff/Staff_001/StaffPanel_001").GetComponent<Image>();
+		Image StaffPanel002 = GameObject.Find("Canvas/Staff/Staff_002/StaffPanel_002").GetComponent<Image>();
+		Image StaffPanel003 = GameObject.Find("Canvas/Staff/Staff_003/StaffPanel_003").GetComponent<Image>();
+		Image StaffPanel004 = GameObject.Find("Canvas/Staff/Staff_004/StaffPanel_004").GetComponent<Image>();
+		Image StaffPanel005 = GameObject.Find("Canvas/Staff/Staff_005/StaffPanel_005").GetComponent<Image>();
+		StaffPanel001.sprite = Resources.Load<Sprite>("chara/staff/" + staff_001_FileName);
+		StaffPanel002.sprite = Resources.Load<Sprite>("chara/staff/" + staff_002_FileName);
+		StaffPanel003.sprite = Resources.Load<Sprite>("chara/staff/" + staff_003_FileName);
+		StaffPanel004.sprite = Resources.Load<Sprite>("chara/staff/" + staff_004_FileName);
+		StaffPanel005.sprite = Resources.Load<Sprite>("chara/staff/" + staff_005_FileName);
 
 		//---------------
 		//表示させる
